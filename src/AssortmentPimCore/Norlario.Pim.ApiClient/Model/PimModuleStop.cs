@@ -1,0 +1,8 @@
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class PimModuleStop
+    {
+        public string name { get; set; }
+        public string parameter { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class SearchClassFeature
+    {
+        public string featureFilter { get; set; }
+    }
+}

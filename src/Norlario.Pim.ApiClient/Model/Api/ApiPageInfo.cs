@@ -1,0 +1,7 @@
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class ApiPageInfo
+    {
+        public int? pageSize { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class AttributeNodeChild
+    {
+        public string attributeName { get; set; }
+        public int? order { get; set; }
+    }
+}

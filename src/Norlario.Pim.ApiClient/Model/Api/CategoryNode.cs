@@ -1,0 +1,20 @@
+using System;
+
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class CategoryNode
+    {
+        public Guid id { get; set; }
+        public Guid attributeId { get; set; }
+        public int? orderNr { get; set; }
+
+        public CategoryNode Clone()
+        {
+            return new CategoryNode
+            {
+                attributeId = this.attributeId,
+                orderNr = this.orderNr
+            };
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class ClassificationClass
+    {
+        public int? id { get; set; }
+        public string classificationName { get; set; }
+        public string classificationVersion { get; set; }
+        public string language { get; set; }
+        public string classCode { get; set; }
+        public string classCodedName { get; set; }
+        public string className { get; set; }
+    }
+}

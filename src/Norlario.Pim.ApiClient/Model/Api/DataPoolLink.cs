@@ -1,0 +1,9 @@
+using System;
+
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class DataPoolLink
+    {
+        public Guid id { get; set; }
+    }
+}

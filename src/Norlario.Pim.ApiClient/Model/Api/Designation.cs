@@ -1,0 +1,13 @@
+using System;
+
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class Designation
+    {
+        public Guid id { get; set; }
+        public string name { get; set; }
+        public int? languageId { get; set; }
+        public Guid attributeId { get; set; }
+        public string modificationDate { get; set; }
+    }
+}

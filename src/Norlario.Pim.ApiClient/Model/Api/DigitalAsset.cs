@@ -1,0 +1,14 @@
+using System;
+
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class DigitalAsset
+    {
+        public Guid id { get; set; }
+        public string name { get; set; }
+        public string description { get; set; }
+        public string barcodePrefix { get; set; }
+        public Guid structureElementSetDefId { get; set; }
+        public string creationDate { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Norlario.Pim.ApiClient.Model
+{
+    public class ImportProcessParameter
+    {
+        public string importProfileName { get; set; }
+    }
+}
