@@ -8,17 +8,7 @@ using Norlario.Pim.ApiClient.Common;
 using Norlario.Pim.ApiClient.Model;
 
 namespace Norlario.Pim.ApiClient {
-    public class MS3PIMApi {
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public Configuration Configuration {get; set;}
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Norlario.Pim.ApiClient.Common.ExceptionFactory ExceptionFactory { get; set; }
+    public partial class MS3PIMApi {
         /// <summary>
         /// Add datasets to a masterdata. 
         /// </summary>

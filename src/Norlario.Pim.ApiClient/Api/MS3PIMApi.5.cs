@@ -7,9 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System;
 namespace Norlario.Pim.ApiClient {
-  public class MS3PIMApi {
-    public Configuration Configuration { get; set; }
-    public ExceptionFactory ExceptionFactory { get; set; }
+  public partial class MS3PIMApi {
     public async Task<ApiResponse<Statistic>> MoveAssortmentNodesAsync (Guid targetAssortmentTreeId, List<TreeNode> treeNodes, CancellationToken cancellationToken = default(CancellationToken)) {
       if (targetAssortmentTreeId == default(Guid)) {
         throw new ApiException(400, "Missing required parameter 'targetAssortmentTreeId' when calling MoveAssortmentNodes");

@@ -10,20 +10,8 @@ namespace Norlario.Pim.ApiClient
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class MS3PIMApi
+    public partial class MS3PIMApi
     {
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public Configuration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory delegate; used to create Exceptions</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
         public ApiResponse<List<PublicationTemplate>> GetPublicationTemplates () 
         { 
             // create path and map variables

@@ -37,7 +37,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.GET, queryParamsList, postBody, headerParams, formParams, fileParams, 
+             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
              queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -87,7 +87,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.POST, queryParamsList, postBody, headerParams, formParams, fileParams, 
+                 Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
                  queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -131,7 +131,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.GET, queryParamsList, postBody, headerParams, formParams, fileParams, 
+             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
              queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -181,7 +181,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.DELETE, queryParamsList, postBody, headerParams, formParams, fileParams, 
+                 Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams, 
                  queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -231,7 +231,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.POST, queryParamsList, postBody, headerParams, formParams, fileParams, 
+                 Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
                  queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -277,7 +277,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.GET, queryParamsList, postBody, headerParams, formParams, fileParams, 
+             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
              queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -327,7 +327,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.POST, queryParamsList, postBody, headerParams, formParams, fileParams, 
+                 Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
                  queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -371,7 +371,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.GET, queryParamsList, postBody, headerParams, formParams, fileParams, 
+             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
              queryParams, contentType);
 
             if (ExceptionFactory != null)
@@ -415,7 +415,7 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.GET, queryParamsList, postBody, headerParams, formParams, fileParams, 
+             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
              queryParams, contentType);
 
             if (ExceptionFactory != null)
