@@ -118,7 +118,7 @@ namespace PimServer
             var i = 0;
             foreach (var item in Items(body))
             {
-                var found = stored.FirstOrDefault(candidate => JsonNode.DeepEquals(candidate, item));
+                var found = stored.FirstOrDefault(candidate => JsonNode.DeepEquals(Plain(candidate), Plain(item)));
                 if (found != null)
                 {
                     stored.Remove(found);
@@ -129,6 +129,14 @@ namespace PimServer
                 i++;
             }
             return Statistic(null, deleted, failed);
+        }
+
+        // an absent property and one that is null are the same
+        static JsonNode Plain(JsonNode node)
+        {
+            if (node is JsonObject value)
+                return new JsonObject(value.Where(property => property.Value != null).Select(property => KeyValuePair.Create(property.Key, Plain(property.Value))));
+            return node is JsonArray array ? new JsonArray(array.Select(Plain).ToArray()) : node?.DeepClone();
         }
 
         static JsonNode Statistic(List<int> inserted, List<int> deleted, List<int> failed)
