@@ -1,5 +1,3 @@
-using System.Net;
-using System.Net.Sockets;
 using Norlario.Pim.ApiClient.Common;
 using Xunit;
 
@@ -25,10 +23,7 @@ namespace Norlario.Pim.ApiClient.Tests
             api.TryPauseBackgroundServices("uploader", 5);
             api.TryResumeBackgroundServices();
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var nowhere = new MS3PIMApi("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            listener.Stop();
+            var nowhere = new MS3PIMApi(ConnectTests.UnusedBasePath());
             Assert.Equal(0, Assert.Throws<ApiException>(() => nowhere.ResumeBackgroundServices()).ErrorCode);
             nowhere.TryPauseBackgroundServices("uploader", 5);
             nowhere.TryPauseBackgroundServices(null);

@@ -14,7 +14,7 @@ namespace Norlario.Pim.ApiClient.Tests
 
         public ConnectTests(StandInFixture server) => this.server = server;
 
-        static string UnusedBasePath()
+        internal static string UnusedBasePath()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

@@ -141,14 +141,7 @@ namespace Norlario.Pim.ApiClient.Common
         /// <returns>Object representation of the JSON string.</returns>
         public Object Deserialize(RestResponse response, Type type)
         {
-            try
-            {
-                return JsonConvert.DeserializeObject(response.Content, type);
-            }
-            catch (Exception e)
-            {
-                throw new ApiException(500, e.Message);
-            }
+            return JsonConvert.DeserializeObject(response.Content, type);
         }
 
         /// <summary>
