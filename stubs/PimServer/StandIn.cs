@@ -118,7 +118,7 @@ namespace PimServer
             var i = 0;
             foreach (var item in Items(body))
             {
-                var found = stored.FirstOrDefault(candidate => JsonNode.DeepEquals(Plain(candidate), Plain(item)));
+                var found = stored.FirstOrDefault(candidate => Matches(candidate, item));
                 if (found != null)
                 {
                     stored.Remove(found);
@@ -131,12 +131,14 @@ namespace PimServer
             return Statistic(null, deleted, failed);
         }
 
-        // an absent property and one that is null are the same
-        static JsonNode Plain(JsonNode node)
+        // a stored item matches when every property it sets has a matching value in the sent item
+        static bool Matches(JsonNode stored, JsonNode sent)
         {
-            if (node is JsonObject value)
-                return new JsonObject(value.Where(property => property.Value != null).Select(property => KeyValuePair.Create(property.Key, Plain(property.Value))));
-            return node is JsonArray array ? new JsonArray(array.Select(Plain).ToArray()) : node?.DeepClone();
+            if (stored is JsonObject value)
+                return sent is JsonObject other && value.All(property => property.Value == null || Matches(property.Value, other[property.Key]));
+            if (stored is JsonArray array)
+                return sent is JsonArray items && array.Count == items.Count && array.Select((item, i) => Matches(item, items[i])).All(match => match);
+            return JsonNode.DeepEquals(stored, sent);
         }
 
         static JsonNode Statistic(List<int> inserted, List<int> deleted, List<int> failed)
