@@ -137,7 +137,7 @@ namespace PimServer
             if (stored is JsonObject value)
                 return sent is JsonObject other && value.All(property => property.Value == null || Matches(property.Value, other[property.Key]));
             if (stored is JsonArray array)
-                return sent is JsonArray items && array.Count == items.Count && array.Select((item, i) => Matches(item, items[i])).All(match => match);
+                return sent is JsonArray items && array.Count == items.Count && array.Zip(items, Matches).All(match => match);
             return JsonNode.DeepEquals(stored, sent);
         }
 
