@@ -45,9 +45,10 @@ namespace Norlario.Pim.ApiClient.Tests
             {
                 Configuration.Default = new Configuration { BasePath = server.BasePath };
                 Assert.Equal(6, new MS3PIMApi().GetVersion().Data.major);
-                Assert.True(api.IsAvailable);
+                // a client asks its own server, not the default configuration's
+                Assert.False(new MS3PIMApi(UnusedBasePath()).IsAvailable);
                 Configuration.Default = new Configuration { BasePath = UnusedBasePath() };
-                Assert.False(api.IsAvailable);
+                Assert.True(api.IsAvailable);
             }
             finally
             {
