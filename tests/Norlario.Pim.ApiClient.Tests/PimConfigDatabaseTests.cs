@@ -30,7 +30,7 @@ namespace Norlario.Pim.ApiClient.Tests
             }
             PimConfigDatabase.SetCustomConfigDatabasePath(file);
             var config = new PimConfigDatabase();
-            config.Init();
+            Assert.True(config.Init());
             return config;
         }
 

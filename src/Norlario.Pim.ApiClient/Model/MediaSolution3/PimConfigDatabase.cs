@@ -108,7 +108,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
 
-            return false;
+            return true;
         }
 
         #endregion Private Method
