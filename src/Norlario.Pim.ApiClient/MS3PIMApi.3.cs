@@ -58,7 +58,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataPoolObjectValue>>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -106,7 +106,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -157,7 +157,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -208,7 +208,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.AttributeSetDefGroups>>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -256,7 +256,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -311,7 +311,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataObject>>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -359,7 +359,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataObject>>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -407,7 +407,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.ObjectNode>>(response.StatusCode,
-			  response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()),
+			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 

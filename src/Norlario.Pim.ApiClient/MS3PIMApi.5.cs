@@ -62,7 +62,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -120,7 +120,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Statistic>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -185,7 +185,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -247,7 +247,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -318,7 +318,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -376,7 +376,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Statistic>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -434,7 +434,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -491,7 +491,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.ObjectNode>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.ObjectNode>>(response.StatusCode, response.Headers.ToDictionary(x => x.Name, x => x.Value.ToString()), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.ObjectNode>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 

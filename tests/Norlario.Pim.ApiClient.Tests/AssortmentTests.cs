@@ -1,3 +1,5 @@
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using Norlario.Pim.ApiClient.Common;
 using Norlario.Pim.ApiClient.Data;
 using Norlario.Pim.ApiClient.Model;
@@ -94,6 +96,25 @@ namespace Norlario.Pim.ApiClient.Tests
 
             Assert.Equal(400, Assert.Throws<ApiException>(() => api.AssignAssortmentToPublication(assortmentId, Guid.Empty, toPublish)).ErrorCode);
             Assert.Equal(400, (await Assert.ThrowsAsync<ApiException>(() => api.SearchAssortmentObjectsWithFilterAsync(null))).ErrorCode);
+        }
+
+        [Fact]
+        public async Task AnswersWithTwoHeadersOfOneNameAreRead()
+        {
+            // a server behind a load balancer sets two cookies: two Set-Cookie headers
+            var balancer = WebApplication.Create(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+            balancer.Run(context => { context.Response.Cookies.Append("affinity", "1"); context.Response.Cookies.Append("affinitySameSite", "1"); return context.Response.WriteAsync("{\"data\":[{\"objectId\":\"A-1\"}]}"); });
+            await balancer.StartAsync();
+            try
+            {
+                var answer = await new MS3PIMApi(balancer.Urls.First()).GetAssortmentObjectsAsync(Guid.NewGuid());
+                Assert.Equal("A-1", answer.Data.Single().objectId);
+                Assert.Equal("affinity=1; path=/, affinitySameSite=1; path=/", answer.Headers["Set-Cookie"]);
+            }
+            finally
+            {
+                await balancer.StopAsync();
+            }
         }
 
         [Fact]
