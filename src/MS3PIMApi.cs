@@ -52,7 +52,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<DataPoolCategoryLink>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolCategoryLink>>));
-            return new ApiResponse<List<DataPoolCategoryLink>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<DataPoolCategoryLink>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<DataPoolCategoryLink>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolCategoryLink>>));
-            return new ApiResponse<List<DataPoolCategoryLink>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<DataPoolCategoryLink>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<MediaAssetReference>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<MediaAssetReference>>));
-            return new ApiResponse<List<MediaAssetReference>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<MediaAssetReference>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<MediaVariant>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<MediaVariant>>));
-            return new ApiResponse<List<MediaVariant>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<MediaVariant>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<ReferenceType>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<ReferenceType>>));
-            return new ApiResponse<List<ReferenceType>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<ReferenceType>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<PublicationTemplate>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PublicationTemplate>>));
-            return new ApiResponse<List<PublicationTemplate>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<PublicationTemplate>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
 
         /// <summary>
@@ -430,7 +430,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var message = (ApiMessageEnvelope<List<DimensionGroup>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DimensionGroup>>));
-            return new ApiResponse<List<DimensionGroup>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
+            return new ApiResponse<List<DimensionGroup>>(response.StatusCode, response.Headers.ToHeaderDictionary(), message.Data, message.NextPage, message.MaxDataCount){ Message = message.Message };
         }
     }
 }

@@ -67,7 +67,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
-            return new ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -124,7 +124,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<DataPoolObjectMatrix>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<DataPoolObjectMatrix>));
-            return new ApiResponse<DataPoolObjectMatrix>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<DataPoolObjectMatrix>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -184,7 +184,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
-            return new ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -241,7 +241,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<DataPoolObjectMatrix>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<DataPoolObjectMatrix>));
-            return new ApiResponse<DataPoolObjectMatrix>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<DataPoolObjectMatrix>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -302,7 +302,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
-            return new ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -350,7 +350,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<System.Collections.Generic.List<PIMSetting>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<System.Collections.Generic.List<PIMSetting>>));
-            return new ApiResponse<System.Collections.Generic.List<PIMSetting>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<System.Collections.Generic.List<PIMSetting>>(response.StatusCode, response.Headers.ToHeaderDictionary(),
             envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -405,7 +405,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
-            return new ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -460,7 +460,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<string>));
-            return new ApiResponse<string>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<string>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
 
@@ -517,7 +517,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             var envelope = (ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<string>));
-            return new ApiResponse<string>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<string>(response.StatusCode, response.Headers.ToHeaderDictionary(),
            envelope.Data, envelope.NextPage, envelope.MaxDataCount) {Message = envelope.Message};
         }
     }

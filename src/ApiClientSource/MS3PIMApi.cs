@@ -72,7 +72,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -123,7 +123,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<List<Attribute>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Attribute>>));
             return new ApiResponse<List<Attribute>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -184,7 +184,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -241,7 +241,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<List<Attribute>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Attribute>>));
             return new ApiResponse<List<Attribute>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -307,7 +307,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -364,7 +364,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<List<Designation>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Designation>>));
             return new ApiResponse<List<Designation>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -430,7 +430,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -481,7 +481,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<List<DigitalAsset>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DigitalAsset>>));
             return new ApiResponse<List<DigitalAsset>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)
@@ -546,7 +546,7 @@ namespace Norlario.Pim.ApiClient
 
             var result = (ApiMessageEnvelope<List<DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
             return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 result.Data,
                 result.NextPage,
                 result.MaxDataCount)

@@ -58,7 +58,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Common.ApiResponse<Statistic>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -101,7 +101,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<List<Attribute>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Attribute>>));
             return new Common.ApiResponse<List<Attribute>>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -149,7 +149,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Common.ApiResponse<Statistic>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -197,7 +197,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<List<Attribute>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Attribute>>));
             return new Common.ApiResponse<List<Attribute>>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -251,7 +251,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Common.ApiResponse<Statistic>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -299,7 +299,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<List<Designation>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Designation>>));
             return new Common.ApiResponse<List<Designation>>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -353,7 +353,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Common.ApiResponse<Statistic>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -396,7 +396,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<List<DigitalAsset>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DigitalAsset>>));
             return new Common.ApiResponse<List<DigitalAsset>>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){
@@ -449,7 +449,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = (ApiMessageEnvelope<List<DataPoolObjectValue>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
             return new Common.ApiResponse<List<DataPoolObjectValue>>(response.StatusCode,
-            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            response.Headers.ToHeaderDictionary(),
             result.Data,
             result.NextPage,
             result.MaxDataCount){

@@ -58,7 +58,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -117,7 +117,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -168,7 +168,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -217,7 +217,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<List<ObjectReference>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<ObjectReference>>));
             return new ApiResponse<List<ObjectReference>>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -268,7 +268,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -323,7 +323,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<List<TreeNodeTemplates>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<TreeNodeTemplates>>));
             return new ApiResponse<List<TreeNodeTemplates>>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -378,7 +378,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -425,7 +425,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<List<CalculatedAttributeFunction>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<CalculatedAttributeFunction>>));
             return new ApiResponse<List<CalculatedAttributeFunction>>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };
@@ -476,7 +476,7 @@ namespace Norlario.Pim.ApiClient
             }
             var respEnvelope = (ApiMessageEnvelope<GenericResponse>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<GenericResponse>));
             return new ApiResponse<GenericResponse>(response.StatusCode,
-                                        response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                        response.Headers.ToHeaderDictionary(),
                                         respEnvelope.Data,
                                         respEnvelope.NextPage,
                                         respEnvelope.MaxDataCount) { Message = respEnvelope.Message };

@@ -84,7 +84,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (Statistic) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
         }
 
@@ -142,7 +142,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Masterdata>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Masterdata>));
             
             return new ApiResponse<Masterdata>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (Masterdata) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
 
         }
@@ -216,7 +216,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
             
             return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<DataPoolObjectValue>) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
 
         }
@@ -297,7 +297,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
             
             return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<DataPoolObjectValue>) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
 
         }
@@ -364,7 +364,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (Statistic) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
         }
 
@@ -430,7 +430,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
             
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<DataObject>) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
         }
 
@@ -490,7 +490,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<ObjectNode>>));
             
             return new ApiResponse<List<ObjectNode>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<ObjectNode>) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
 
         }
@@ -557,7 +557,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
             
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<DataObject>) envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message};
         }
 

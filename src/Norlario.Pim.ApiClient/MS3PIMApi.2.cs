@@ -79,7 +79,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
             
 
-            return new ApiResponse<bool> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<bool> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -144,7 +144,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<DataPoolObjectMatrix>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<DataPoolObjectMatrix>));
             
 
-            return new ApiResponse<DataPoolObjectMatrix> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<DataPoolObjectMatrix> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -213,7 +213,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
             
 
-            return new ApiResponse<bool> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<bool> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -267,7 +267,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<List<PIMSetting>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PIMSetting>>));
             
 
-            return new ApiResponse<List<PIMSetting>> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<PIMSetting>> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -332,7 +332,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<bool>));
             
 
-            return new ApiResponse<bool> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<bool> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -397,7 +397,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<string>));
             
 
-            return new ApiResponse<string> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<string> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -463,7 +463,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<string>));
             
 
-            return new ApiResponse<string> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<string> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -520,7 +520,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<string>));
             
 
-            return new ApiResponse<string> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<string> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -583,7 +583,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<PIMVersion>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<PIMVersion>));
             
 
-            return new ApiResponse<PIMVersion> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<PIMVersion> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 
@@ -641,7 +641,7 @@ namespace Norlario.Pim.ApiClient
             envelope = (ApiMessageEnvelope<Project>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Project>));
             
 
-            return new ApiResponse<Project> (response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Project> (response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
             
         }
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using Norlario.Pim.ApiClient.Common;
 
 namespace Norlario.Pim.ApiClient {
 	/// <summary>
@@ -58,7 +59,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataPoolObjectValue>>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -106,7 +107,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -157,7 +158,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -208,7 +209,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.AttributeSetDefGroups>>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -256,7 +257,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -311,7 +312,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataObject>>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -359,7 +360,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataObject>>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 
@@ -407,7 +408,7 @@ namespace Norlario.Pim.ApiClient {
 
 			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.ObjectNode>>(response.StatusCode,
-			  response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+			  response.Headers.ToHeaderDictionary(),
 			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
         }
 

@@ -37,7 +37,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.DataObject>>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>> PostDigitalAssetObjectsAsync (System.Guid digitalassetId, System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.DataObject> objects, bool? ignoreMissingAttributes = false, bool? checkAllLanguagesForNull = true, bool? resolveTextconserve = true, CancellationToken cancellationToken = default (CancellationToken)) {
@@ -70,7 +70,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>> DeleteDigitalAssetObjectsAsync (System.Guid digitalassetId, System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.DataObject> objects, CancellationToken cancellationToken = default (CancellationToken)) {
@@ -100,7 +100,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>> DeleteDigitalAssetNodesAsync (System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode> objects, CancellationToken cancellationToken = default (CancellationToken)) {
@@ -129,7 +129,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode> >> GetDigitalAssetNodesAsync (System.Guid digitalassetId, System.Guid? parentTreeId = null, System.Guid? structureElementId = null, string objectKey = "", CancellationToken cancellationToken = default (CancellationToken)) {
@@ -158,7 +158,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode>>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode>>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>> PostDigitalAssetNodesAsync (System.Guid digitalassetId, System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode> objects, CancellationToken cancellationToken = default (CancellationToken)) {
@@ -188,7 +188,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>> PostDigitalAssetNodesReorderAsync (System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode> objects, CancellationToken cancellationToken = default (CancellationToken)) {
@@ -217,7 +217,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>> MoveDigitalAssetNodesAsync (System.Guid targetDigitalAssetTreeId, System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.TreeNode> treeNodes, CancellationToken cancellationToken = default (CancellationToken)) {
@@ -247,7 +247,7 @@ namespace Norlario.Pim.ApiClient
                 }
             }
             var envelope_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<Norlario.Pim.ApiClient.Model.Statistic>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope_.Data, envelope_.NextPage, envelope_.MaxDataCount){Message = envelope_.Message};
         }
         
     }

@@ -3,6 +3,7 @@ using System.Linq;
 using System;
 using RestSharp;
 using Norlario.Pim.ApiClient.Model;
+using Norlario.Pim.ApiClient.Common;
 
 namespace Norlario.Pim.ApiClient
 {
@@ -62,7 +63,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.AttributeSetDefGroups>>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -120,7 +121,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Statistic>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -185,7 +186,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -247,7 +248,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -318,7 +319,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataPoolObjectValue>>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -376,7 +377,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Statistic>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -434,7 +435,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.DataObject>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.DataObject>>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 
@@ -491,7 +492,7 @@ namespace Norlario.Pim.ApiClient
             
             apiResponse = (Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.ObjectNode>>));
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.ObjectNode>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.ObjectNode>>(response.StatusCode, response.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message };
             
         }
 

@@ -44,7 +44,7 @@ namespace Norlario.Pim.ApiClient
                 if (_ != null) throw _;
             }
             Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<string> data = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<string>));
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<string>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), data.Data, data.NextPage, data.MaxDataCount) { Message = data.Message };
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<string>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), data.Data, data.NextPage, data.MaxDataCount) { Message = data.Message };
         }
     }
 }

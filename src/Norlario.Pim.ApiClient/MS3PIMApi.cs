@@ -171,7 +171,7 @@ namespace Norlario.Pim.ApiClient
 
 
             return new ApiResponse<PIMVersion>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -216,7 +216,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Project>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Project>));
 
             return new ApiResponse<Project>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -261,7 +261,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<ApiPageInfo>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<ApiPageInfo>));
 
             return new ApiResponse<ApiPageInfo>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -307,7 +307,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<PimModule>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PimModule>>));
 
             return new ApiResponse<List<PimModule>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -360,7 +360,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<PimModule>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PimModule>>));
 
             return new ApiResponse<List<PimModule>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -405,7 +405,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<PimModuleSession>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PimModuleSession>>));
 
             return new ApiResponse<List<PimModuleSession>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -457,7 +457,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Statistic>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -509,7 +509,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<PimModuleSession>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PimModuleSession>>));
 
             return new ApiResponse<List<PimModuleSession>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
 
         }
@@ -561,7 +561,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Statistic>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
     }

@@ -57,7 +57,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<List<DataObject>> message = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -106,7 +106,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<List<DataObject>> message = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -168,7 +168,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<Statistic> message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -221,7 +221,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<Statistic> message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -270,7 +270,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<Statistic> message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -320,7 +320,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<List<TreeNode>> message = (ApiMessageEnvelope<List<TreeNode>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<TreeNode>>));
 
             return new ApiResponse<List<TreeNode>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -373,7 +373,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<Statistic> message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message
@@ -422,7 +422,7 @@ namespace Norlario.Pim.ApiClient
             ApiMessageEnvelope<Statistic> message = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), 
+                response.Headers.ToHeaderDictionary(), 
                 message.Data, message.NextPage, message.MaxDataCount)
             {
                 Message = message.Message

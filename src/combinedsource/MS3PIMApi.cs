@@ -48,7 +48,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.CalculatedAttributeFunction>>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<Norlario.Pim.ApiClient.Model.CalculatedAttributeFunction>>));
-                return new ApiResponse<List<Norlario.Pim.ApiClient.Model.CalculatedAttributeFunction>>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<List<Norlario.Pim.ApiClient.Model.CalculatedAttributeFunction>>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -92,7 +92,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<GenericResponse>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<GenericResponse>));
-                return new ApiResponse<GenericResponse>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<GenericResponse>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -136,7 +136,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<GenericResponse>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<GenericResponse>));
-                return new ApiResponse<GenericResponse>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<GenericResponse>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -180,7 +180,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<Setting>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Setting>));
-                return new ApiResponse<Setting>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<Setting>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -224,7 +224,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<DataPoolObjectMatrix>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<DataPoolObjectMatrix>));
-                return new ApiResponse<DataPoolObjectMatrix>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<DataPoolObjectMatrix>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -272,7 +272,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<bool>));
-                return new ApiResponse<bool>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<bool>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -316,7 +316,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<DataPoolObjectMatrix>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<DataPoolObjectMatrix>));
-                return new ApiResponse<DataPoolObjectMatrix>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<DataPoolObjectMatrix>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -364,7 +364,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<bool>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<bool>));
-                return new ApiResponse<bool>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<bool>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		
@@ -408,7 +408,7 @@ namespace Norlario.Pim.ApiClient
             }
 
                 var apiResponse = (ApiMessageEnvelope<DataPoolObjectMatrix>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<DataPoolObjectMatrix>));
-                return new ApiResponse<DataPoolObjectMatrix>(localVarResponse.StatusCode, localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
+                return new ApiResponse<DataPoolObjectMatrix>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), apiResponse.Data, apiResponse.NextPage, apiResponse.MaxDataCount) { Message = apiResponse.Message }; 
         
         }
 		

@@ -57,7 +57,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -105,7 +105,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -154,7 +154,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<List<DataObject>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -205,7 +205,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -248,7 +248,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<List<AttributeSetDefGroups>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<AttributeSetDefGroups>>));
             return new ApiResponse<List<AttributeSetDefGroups>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -293,7 +293,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -334,7 +334,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<List<Assortment>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Assortment>>));
             return new ApiResponse<List<Assortment>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message
@@ -382,7 +382,7 @@ namespace Norlario.Pim.ApiClient
 
             var apiEnvelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 apiEnvelope.Data, apiEnvelope.NextPage, apiEnvelope.MaxDataCount)
             {
                 Message = apiEnvelope.Message

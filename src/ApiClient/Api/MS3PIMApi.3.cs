@@ -71,7 +71,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
-            return new ApiResponse<List<DataObject>>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<DataObject>>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<List<AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<List<AttributeSetDefGroups>>));
 
-            return new ApiResponse<List<AttributeSetDefGroups>>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<AttributeSetDefGroups>>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<List<Assortment>>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<List<Assortment>>));
 
-            return new ApiResponse<List<Assortment>>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<Assortment>>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace Norlario.Pim.ApiClient {
 
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
     }

@@ -69,7 +69,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<ClassificationClassFeature>>));
 
             return new ApiResponse<List<ClassificationClassFeature>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<ClassificationClassFeature>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -136,7 +136,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<Attributeset>>));
 
             return new ApiResponse<List<Attributeset>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<Attributeset>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -193,7 +193,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<PimUser>>));
 
             return new ApiResponse<List<PimUser>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<PimUser>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -252,7 +252,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<Language>>));
 
             return new ApiResponse<List<Language>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<Language>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -306,7 +306,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<TextconserveGroup>>));
 
             return new ApiResponse<List<TextconserveGroup>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<TextconserveGroup>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -368,7 +368,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (Statistic) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -422,7 +422,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<NormTextconserveUsageType>>));
 
             return new ApiResponse<List<NormTextconserveUsageType>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<NormTextconserveUsageType>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -476,7 +476,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<Textconserve>>));
 
             return new ApiResponse<List<Textconserve>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<Textconserve>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)
@@ -530,7 +530,7 @@ namespace Norlario.Pim.ApiClient
                     Deserialize(response, typeof(ApiMessageEnvelope<List<CategoryGroup>>));
 
             return new ApiResponse<List<CategoryGroup>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 (List<CategoryGroup>) messageEnvelope.Data,
                 messageEnvelope.NextPage,
                 messageEnvelope.MaxDataCount)

@@ -61,7 +61,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog> >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog> >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog>>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < Norlario.Pim.ApiClient.Model.PimModuleSession >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < Norlario.Pim.ApiClient.Model.PimModuleSession >));
-            return new ApiResponse<Norlario.Pim.ApiClient.Model.PimModuleSession>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<Norlario.Pim.ApiClient.Model.PimModuleSession>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -165,7 +165,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >));
-            return new ApiResponse<bool>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<bool>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >));
-            return new ApiResponse<bool>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<bool>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -254,7 +254,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -345,7 +345,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClass > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClass > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClass>>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClass>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -392,7 +392,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClassFeature > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClassFeature > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClassFeature>>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClassFeature>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
         /// <summary>
@@ -444,7 +444,7 @@ namespace Norlario.Pim.ApiClient
                 if (exception != null) throw exception;
             }
             var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.Attributeset > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.Attributeset > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.Attributeset>>(apiResponse_.StatusCode,apiResponse_.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.Attributeset>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
 
         }
     }

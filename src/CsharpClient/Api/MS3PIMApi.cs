@@ -75,7 +75,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<List<DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<List<DataPoolObjectValue>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -130,7 +130,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -243,7 +243,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<List<AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<AttributeSetDefGroups>>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<List<AttributeSetDefGroups>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -298,7 +298,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -360,7 +360,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -415,7 +415,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
         /// <summary>
@@ -467,7 +467,7 @@ namespace Norlario.Pim.ApiClient
 
             var deserializedResponse = (ApiMessageEnvelope<List<ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<ObjectNode>>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<List<ObjectNode>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
+                response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){ Message = deserializedResponse.Message};
         }
         
     }

@@ -67,7 +67,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<Statistic> result = (Common.ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -110,7 +110,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<Statistic> result = (Common.ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -158,7 +158,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<Statistic> result = (Common.ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -204,7 +204,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<StructureElementSet> result = (Common.ApiMessageEnvelope<StructureElementSet>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<StructureElementSet>));
-            return new ApiResponse<StructureElementSet>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<StructureElementSet>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -247,7 +247,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<System.Collections.Generic.List<StructureElementSet>> result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<StructureElementSet>>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<StructureElementSet>>));
-            return new ApiResponse<System.Collections.Generic.List<StructureElementSet>>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<System.Collections.Generic.List<StructureElementSet>>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -293,7 +293,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<StructureElement> result = (Common.ApiMessageEnvelope<StructureElement>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<StructureElement>));
-            return new ApiResponse<StructureElement>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<StructureElement>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -346,7 +346,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<Statistic> result = (Common.ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -389,7 +389,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<System.Collections.Generic.List<StructureElement>> result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<StructureElement>>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<StructureElement>>));
-            return new ApiResponse<System.Collections.Generic.List<StructureElement>>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<System.Collections.Generic.List<StructureElement>>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
 
         // <summary>
@@ -438,7 +438,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             Common.ApiMessageEnvelope<System.Collections.Generic.List<Attributeset>> result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Attributeset>>)Configuration.ApiClient.Deserialize(apiResponse, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Attributeset>>));
-            return new ApiResponse<System.Collections.Generic.List<Attributeset>>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
+            return new ApiResponse<System.Collections.Generic.List<Attributeset>>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount) {Message = result.Message};
             }
     }
 }

@@ -65,7 +65,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.GenericResponse>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.GenericResponse>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <exception cref="Norlario.Pim.ApiClient.Common.ApiException">Thrown when fails to make API call</exception>        
         /// <param name="name"></param>
@@ -119,7 +119,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Setting>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.Setting>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Get the datapool matrix with some meta data of the importers
@@ -177,7 +177,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Imports the meta data matrix to the database
@@ -242,7 +242,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Get the datapool matrix with some meta data of the importers
@@ -300,7 +300,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Imports the master data matrix to the database
@@ -365,7 +365,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Get the datapool matrix with some meta data of the importers
@@ -423,7 +423,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Imports the assortment data matrix to the database
@@ -488,7 +488,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<bool>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<bool>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
 		/// <summary>
         /// Get the datapool matrix with some meta data of the importers
@@ -546,7 +546,7 @@ namespace Norlario.Pim.ApiClient
             rawResponse.NextPage = resultEnvelope.NextPage;
             rawResponse.MaxDataCount = resultEnvelope.MaxDataCount;
 
-            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
+            return new Norlario.Pim.ApiClient.Common.ApiResponse<Norlario.Pim.ApiClient.Model.DataPoolObjectMatrix>(response.StatusCode, response.Headers.ToHeaderDictionary(), rawResponse.Data, rawResponse.NextPage, rawResponse.MaxDataCount) {Message = rawResponse.Message};
         }
     }
 }

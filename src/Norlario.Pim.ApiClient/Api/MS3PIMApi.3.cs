@@ -58,7 +58,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<PimUser>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PimUser>>));
 
             return new ApiResponse<List<PimUser>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -109,7 +109,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<Language>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Language>>));
 
             return new ApiResponse<List<Language>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -154,7 +154,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<TextconserveGroup>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<TextconserveGroup>>));
 
             return new ApiResponse<List<TextconserveGroup>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -206,7 +206,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -251,7 +251,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<NormTextconserveUsageType>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<NormTextconserveUsageType>>));
 
             return new ApiResponse<List<NormTextconserveUsageType>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -296,7 +296,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<Textconserve>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Textconserve>>));
 
             return new ApiResponse<List<Textconserve>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -341,7 +341,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<CategoryGroup>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<CategoryGroup>>));
 
             return new ApiResponse<List<CategoryGroup>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -386,7 +386,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<List<Category>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Category>>));
 
             return new ApiResponse<List<Category>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount
@@ -438,7 +438,7 @@ namespace Norlario.Pim.ApiClient
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data,
                 envelope.NextPage,
                 envelope.MaxDataCount

@@ -62,7 +62,7 @@ namespace Norlario.Pim.ApiClient
 
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
         /// <summary>
@@ -103,7 +103,7 @@ namespace Norlario.Pim.ApiClient
 
 			var envelope = (ApiMessageEnvelope<List<AttributeSetType>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<AttributeSetType>>));
 
-            return new ApiResponse<List<AttributeSetType>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<List<AttributeSetType>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace Norlario.Pim.ApiClient
             };
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
         /// <summary>
@@ -194,7 +194,7 @@ namespace Norlario.Pim.ApiClient
 
 			var envelope = (ApiMessageEnvelope<List<Attributeset>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Attributeset>>));
 
-            return new ApiResponse<List<Attributeset>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<List<Attributeset>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -247,7 +247,7 @@ namespace Norlario.Pim.ApiClient
             
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -294,7 +294,7 @@ namespace Norlario.Pim.ApiClient
 
             var envelope = (ApiMessageEnvelope<List<AttributesetNode>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<AttributesetNode>>));
 
-            return new ApiResponse<List<AttributesetNode>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<List<AttributesetNode>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -345,7 +345,7 @@ namespace Norlario.Pim.ApiClient
             };
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
@@ -392,7 +392,7 @@ namespace Norlario.Pim.ApiClient
 
             var envelope = (ApiMessageEnvelope<List<Designation>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Designation>>));
 
-            return new ApiResponse<List<Designation>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), envelope.Data,
+            return new ApiResponse<List<Designation>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data,
                 envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
     }

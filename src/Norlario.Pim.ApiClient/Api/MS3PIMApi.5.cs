@@ -53,7 +53,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<Statistic> localVarApiMessageEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
       return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -99,7 +99,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<Statistic> localVarApiMessageEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
       return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -139,7 +139,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<List<ObjectReference>> localVarApiMessageEnvelope = (ApiMessageEnvelope<List<ObjectReference>>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<ObjectReference>>));
 
       return new ApiResponse<List<ObjectReference>>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -185,7 +185,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<Statistic> localVarApiMessageEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
       return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -224,7 +224,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<List<AssortmentObjectTable>> localVarApiMessageEnvelope = (ApiMessageEnvelope<List<AssortmentObjectTable>>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<AssortmentObjectTable>>));
 
       return new ApiResponse<List<AssortmentObjectTable>>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -270,7 +270,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<Statistic> localVarApiMessageEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
       return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -322,7 +322,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<Statistic> localVarApiMessageEnvelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
       return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
 
@@ -359,7 +359,7 @@ namespace Norlario.Pim.ApiClient {
       ApiMessageEnvelope<List<Publication>> localVarApiMessageEnvelope = (ApiMessageEnvelope<List<Publication>>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<Publication>>));
 
       return new ApiResponse<List<Publication>>(localVarResponse.StatusCode,
-        localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+        localVarResponse.Headers.ToHeaderDictionary(),
         localVarApiMessageEnvelope.Data, localVarApiMessageEnvelope.NextPage, localVarApiMessageEnvelope.MaxDataCount) { Message = localVarApiMessageEnvelope.Message };
     }
   }

@@ -54,7 +54,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<Model.Statistic>));
 
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -109,7 +109,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<Model.Statistic>));
 
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -168,7 +168,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<Model.Statistic>));
 
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -219,7 +219,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<Model.Statistic>));
 
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -267,7 +267,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<List<Model.ObjectReference>>));
 
             return new ApiResponse<List<Model.ObjectReference>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -318,7 +318,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<Model.Statistic>));
 
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -371,7 +371,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<List<Model.TreeNodeTemplates>>));
 
             return new ApiResponse<List<Model.TreeNodeTemplates>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,
@@ -426,7 +426,7 @@ namespace Norlario.Pim.ApiClient {
                 response, typeof(ApiMessageEnvelope<Model.Statistic>));
 
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
             {
                 Message = envelope.Message,

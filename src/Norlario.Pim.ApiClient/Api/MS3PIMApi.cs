@@ -46,7 +46,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<List<PublicationTemplate>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<PublicationTemplate>>));
-            return new ApiResponse<List<PublicationTemplate>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<List<PublicationTemplate>>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<List<DimensionGroup>> GetDimensions () 
@@ -83,7 +83,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<List<DimensionGroup>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DimensionGroup>>));
-            return new ApiResponse<List<DimensionGroup>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<List<DimensionGroup>>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<Statistic> PostDimensions (List<DimensionGroup> dimensions) 
@@ -127,7 +127,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<Statistic> PostRepairAll () 
@@ -164,7 +164,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<Statistic> PostUpdateObjects (Guid dataPoolId) 
@@ -206,7 +206,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<StructureElementSet> GetStructureElementSet (Guid structureElementSetId) 
@@ -246,7 +246,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<StructureElementSet>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<StructureElementSet>));
-            return new ApiResponse<StructureElementSet>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<StructureElementSet>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<List<StructureElementSet>> GetStructureElementSets () 
@@ -283,7 +283,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<List<StructureElementSet>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<StructureElementSet>>));
-            return new ApiResponse<List<StructureElementSet>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<List<StructureElementSet>>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<StructureElement> GetStructureElement (Guid structureElementId) 
@@ -323,7 +323,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<StructureElement>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<StructureElement>));
-            return new ApiResponse<StructureElement>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<StructureElement>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<Statistic> PostStructureElement (List<StructureElement> structureElements = null) 
@@ -364,7 +364,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
         public ApiResponse<List<StructureElement>> GetStructureElements () 
@@ -401,7 +401,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var deserializedResponse = (ApiMessageEnvelope<List<StructureElement>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<StructureElement>>));
-            return new ApiResponse<List<StructureElement>>(response.StatusCode, response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
+            return new ApiResponse<List<StructureElement>>(response.StatusCode, response.Headers.ToHeaderDictionary(), deserializedResponse.Data, deserializedResponse.NextPage, deserializedResponse.MaxDataCount){Message = deserializedResponse.Message};
         }
 
     }

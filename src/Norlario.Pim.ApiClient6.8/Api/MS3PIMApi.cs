@@ -59,7 +59,7 @@ namespace Norlario.Pim.ApiClient {
 
 
             return new ApiResponse<PimModuleSession>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) { Message = deserialize.Message };
 
         }
@@ -114,7 +114,7 @@ namespace Norlario.Pim.ApiClient {
                 Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<PimModuleSession>));
 
             return new ApiResponse<PimModuleSession>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) { Message = deserialize.Message };
         }
 
@@ -169,7 +169,7 @@ namespace Norlario.Pim.ApiClient {
                 Configuration.ApiClient.Deserialize(response, typeof (ApiMessageEnvelope<List<PimModuleLog>>));
 
             return new ApiResponse<List<PimModuleLog>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) {Message = deserialize.Message };
             
         }
@@ -227,7 +227,7 @@ namespace Norlario.Pim.ApiClient {
                 Configuration.ApiClient.Deserialize(response, typeof (ApiMessageEnvelope<PimModuleSession>));
 
             return new ApiResponse<PimModuleSession>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) { Message = deserialize.Message };
         }
 
@@ -287,7 +287,7 @@ namespace Norlario.Pim.ApiClient {
 
 
             return new ApiResponse<bool>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) {Message = deserialize.Message };
 
         }
@@ -337,7 +337,7 @@ namespace Norlario.Pim.ApiClient {
 
 
             return new ApiResponse<bool>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) { Message = deserialize.Message };
         }
 
@@ -384,7 +384,7 @@ namespace Norlario.Pim.ApiClient {
                 Configuration.ApiClient.Deserialize(response, typeof (ApiMessageEnvelope<List<ClassificationInfo>>));
 
             return new ApiResponse<List<ClassificationInfo>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) {Message = deserialize.Message };
         }
 
@@ -434,7 +434,7 @@ namespace Norlario.Pim.ApiClient {
                 Configuration.ApiClient.Deserialize(response, typeof (ApiMessageEnvelope<List<ClassificationInfo>>));
 
             return new ApiResponse<List<ClassificationInfo>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) {Message = deserialize.Message };
         }
 
@@ -487,7 +487,7 @@ namespace Norlario.Pim.ApiClient {
                 Configuration.ApiClient.Deserialize(response, typeof (ApiMessageEnvelope<List<ClassificationClass>>));
 
             return new ApiResponse<List<ClassificationClass>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 deserialize.Data, deserialize.NextPage, deserialize.MaxDataCount) {Message = deserialize.Message };
         }
        

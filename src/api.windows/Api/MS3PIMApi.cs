@@ -48,7 +48,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<List<Category>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Category>>)));
             return new ApiResponse<List<Category>>(response.StatusCode,
-             response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+             response.Headers.ToHeaderDictionary(),
                              result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -98,7 +98,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>)));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                            response.Headers.ToHeaderDictionary(),
                             result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -142,7 +142,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<List<DataPoolCategoryLink>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolCategoryLink>>)));
             return new ApiResponse<List<DataPoolCategoryLink>>(response.StatusCode,
-             response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+             response.Headers.ToHeaderDictionary(),
                              result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -192,7 +192,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>)));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                            response.Headers.ToHeaderDictionary(),
                             result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -242,7 +242,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>)));
             return new ApiResponse<Statistic>(response.StatusCode,
-                                            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                            response.Headers.ToHeaderDictionary(),
                             result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -288,7 +288,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<List<DataPoolCategoryLink>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolCategoryLink>>)));
             return new ApiResponse<List<DataPoolCategoryLink>>(response.StatusCode,
-             response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+             response.Headers.ToHeaderDictionary(),
                              result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -338,7 +338,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<List<MediaAssetReference>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<MediaAssetReference>>)));
             return new ApiResponse<List<MediaAssetReference>>(response.StatusCode,
-                                            response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                                            response.Headers.ToHeaderDictionary(),
                             result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -382,7 +382,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<List<MediaVariant>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<MediaVariant>>)));
             return new ApiResponse<List<MediaVariant>>(response.StatusCode,
-             response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+             response.Headers.ToHeaderDictionary(),
                              result.Data,
                              result.NextPage,
                             result.MaxDataCount){
@@ -426,7 +426,7 @@ namespace Norlario.Pim.ApiClient {
 
             var result = ((ApiMessageEnvelope<List<ReferenceType>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<ReferenceType>>)));
             return new ApiResponse<List<ReferenceType>>(response.StatusCode,
-             response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+             response.Headers.ToHeaderDictionary(),
                              result.Data,
                              result.NextPage,
                             result.MaxDataCount){

@@ -73,7 +73,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<List<DataObject>> resp = (ApiMessageEnvelope<List<DataObject>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
-            return new ApiResponse<List<DataObject>> (response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<List<DataObject>> (response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<Statistic> resp = (ApiMessageEnvelope<Statistic>) this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
 
         }
 
@@ -189,7 +189,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<List<AttributeSetDefGroups>> resp = (ApiMessageEnvelope<List<AttributeSetDefGroups>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<AttributeSetDefGroups>>));
 
-            return new ApiResponse<List<AttributeSetDefGroups>>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<List<AttributeSetDefGroups>>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
 
         }
 
@@ -249,7 +249,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<Statistic> resp = (ApiMessageEnvelope<Statistic>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
 
         }
 
@@ -310,7 +310,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<List<DataPoolObjectValue>> resp = (ApiMessageEnvelope<List<DataPoolObjectValue>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
 
-            return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<List<DataPoolObjectValue>> resp = (ApiMessageEnvelope<List<DataPoolObjectValue>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataPoolObjectValue>>));
 
-            return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<List<DataPoolObjectValue>>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<Statistic> resp = (ApiMessageEnvelope<Statistic>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace Norlario.Pim.ApiClient
 
             ApiMessageEnvelope<List<DataObject>> resp = (ApiMessageEnvelope<List<DataObject>>)this.Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
-            return new ApiResponse<List<DataObject>>(response.StatusCode, (Dictionary<string, string>)response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
+            return new ApiResponse<List<DataObject>>(response.StatusCode, (Dictionary<string, string>)response.Headers.ToHeaderDictionary(), resp.Data, resp.NextPage, resp.MaxDataCount) { Message = resp.Message };
 
         }
     }

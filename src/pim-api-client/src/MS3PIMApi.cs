@@ -58,7 +58,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<List<DataObject>>));
-            return new ApiResponse<List<DataObject>>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<List<DataObject>>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -112,7 +112,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<List<DataObject>>));
-            return new ApiResponse<List<DataObject>>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<List<DataObject>>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -174,7 +174,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -230,7 +230,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -283,7 +283,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -339,7 +339,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<List<TreeNode>>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<List<TreeNode>>));
-            return new ApiResponse<List<TreeNode>>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<List<TreeNode>>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -396,7 +396,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,
@@ -449,7 +449,7 @@ namespace Norlario.Pim.ApiClient
                if (exception != null) throw exception;
             }
             var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(apiResponse, typeof(ApiMessageEnvelope<Statistic>));
-            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+            return new ApiResponse<Statistic>(apiResponse.StatusCode, apiResponse.Headers.ToHeaderDictionary(),
                 envelope.Data, envelope.NextPage, envelope.MaxDataCount)
                 {
                     Message = envelope.Message,

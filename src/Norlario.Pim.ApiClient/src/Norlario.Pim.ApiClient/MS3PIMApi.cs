@@ -56,7 +56,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<List<ObjectNode>>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<ObjectNode>>));
             return new ApiResponse<List<ObjectNode>>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -115,7 +115,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<DataObject>>));
             return new ApiResponse<List<DataObject>>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -173,7 +173,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<DataObject>>));
             return new ApiResponse<List<DataObject>>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -238,7 +238,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -296,7 +296,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -350,7 +350,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -410,7 +410,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<List<TreeNode>>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<List<TreeNode>>));
             return new ApiResponse<List<TreeNode>>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {
@@ -468,7 +468,7 @@ namespace Norlario.Pim.ApiClient {
             var result = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.
                 Deserialize(localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 result.Data, 
                 result.NextPage, 
                 result.MaxDataCount) {

@@ -62,7 +62,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Model.DataObject>>));
             return new ApiResponse<List<Model.DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -122,7 +122,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Model.DataObject>>));
             return new ApiResponse<List<Model.DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -193,7 +193,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -249,7 +249,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -301,7 +301,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -367,7 +367,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<List<Model.TreeNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<List<Model.TreeNode>>));
             return new ApiResponse<List<Model.TreeNode>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -423,7 +423,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
         
@@ -475,7 +475,7 @@ namespace Norlario.Pim.ApiClient
 
             var responseContent = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
             return new ApiResponse<Model.Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                response.Headers.ToHeaderDictionary(),
                 responseContent.Data, responseContent.NextPage, responseContent.MaxDataCount) { Message = responseContent.Message };
         }
     }

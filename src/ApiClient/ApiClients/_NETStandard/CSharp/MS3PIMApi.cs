@@ -68,7 +68,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -128,7 +128,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -186,7 +186,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<List<ObjectReference>>));
 
             return new ApiResponse<List<ObjectReference>>(localVarResponse.StatusCode, 
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -246,7 +246,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -302,7 +302,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<List<AssortmentObjectTable>>));
 
             return new ApiResponse<List<AssortmentObjectTable>>(localVarResponse.StatusCode, 
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -362,7 +362,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -429,7 +429,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<Statistic>));
 
             return new ApiResponse<Statistic>(localVarResponse.StatusCode,
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -482,7 +482,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<List<Publication>>));
 
             return new ApiResponse<List<Publication>>(localVarResponse.StatusCode, 
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
 
@@ -547,7 +547,7 @@ namespace Norlario.Pim.ApiClient
                 localVarResponse, typeof(ApiMessageEnvelope<List<DataObject>>));
 
             return new ApiResponse<List<DataObject>>(localVarResponse.StatusCode, 
-                localVarResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                localVarResponse.Headers.ToHeaderDictionary(),
                 apiResult.Data, apiResult.NextPage, apiResult.MaxDataCount) {Message = apiResult.Message};
         }
     }

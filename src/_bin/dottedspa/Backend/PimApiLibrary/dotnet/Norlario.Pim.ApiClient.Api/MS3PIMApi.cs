@@ -64,7 +64,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
             
         }
 
@@ -130,7 +130,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
                             
             
         }
@@ -193,7 +193,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
         }        
                 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<List<TreeNode>>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
             
         }
         
@@ -374,7 +374,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
                             
             
         }
@@ -432,7 +432,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
                             
             
         }
@@ -494,7 +494,7 @@ namespace Norlario.Pim.ApiClient {
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
         }
     }
 }

@@ -66,7 +66,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<Statistic>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -122,7 +122,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<List<AttributeSetDefGroups>>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -180,7 +180,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<Statistic>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -245,7 +245,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<List<DataPoolObjectValue>>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -315,7 +315,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<List<DataPoolObjectValue>>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -373,7 +373,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<Statistic>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -437,7 +437,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<List<DataObject>>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
@@ -495,7 +495,7 @@ namespace Norlario.Pim.ApiClient
             return new ApiResponse<List<ObjectNode>>
             (
                 statusCode: restResponse.StatusCode,
-                headers: restResponse.Headers.GroupBy(x => x.Name).ToDictionary(x => x.Key, x => string.Join(", ", x.Select(h => h.Value))),
+                headers: restResponse.Headers.ToHeaderDictionary(),
                 data: result.Data,
                 nextPage: result.NextPage,
                 maxDataCount: result.MaxDataCount
