@@ -23,8 +23,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/assortment/objects/filter";
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -51,8 +51,8 @@ namespace Norlario.Pim.ApiClient
             
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -75,8 +75,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = string.Format("/v1/assortment/{0}/objects", assortmentId);
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -85,13 +85,13 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             if (objectIds != null){ 
-                queryParamsList.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
             }
             
 
             // query params
             if (nextPageOffset != null){ 
-            queryParamsList.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
             }
             
 
@@ -111,8 +111,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -139,8 +139,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = string.Format("/v1/assortment/{0}/objects", assortmentId);
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -148,19 +148,19 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             if (ignoreMissingAttributes != null){ 
-            queryParamsList.Add(new KeyValuePair<string, string>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
             }
             
 
             // query params
             if (checkAllLanguagesForNull != null){ 
-            queryParamsList.Add(new KeyValuePair<string, string>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
             }
             
 
             // query params
             if (resolveTextconserve != null){ 
-            queryParamsList.Add(new KeyValuePair<string, string>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
             }
             
 
@@ -182,8 +182,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -210,8 +210,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = string.Format("/v1/assortment/{0}/objects", assortmentId);
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -238,8 +238,8 @@ namespace Norlario.Pim.ApiClient
             
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -262,8 +262,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/assortment/nodes";
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -290,8 +290,8 @@ namespace Norlario.Pim.ApiClient
             
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -314,8 +314,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = string.Format("/v1/assortment/{0}/nodes", assortmentId);
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -324,19 +324,19 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             if (parentTreeId != null){ 
-            queryParamsList.Add(new KeyValuePair<string, string>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
             }
             
 
             // query params
             if (structureElementId != null){ 
-            queryParamsList.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
             }
             
 
             // query params
             if (objectKey != null){ 
-                queryParamsList.Add(new KeyValuePair<string, string>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
             }
             
 
@@ -356,8 +356,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -384,8 +384,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = string.Format("/v1/assortment/{0}/nodes", assortmentId);
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -412,8 +412,8 @@ namespace Norlario.Pim.ApiClient
             
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -436,8 +436,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/assortment/nodes/reorder";
 
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, RestSharp.FileParameter>();
@@ -464,8 +464,8 @@ namespace Norlario.Pim.ApiClient
             
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                queryParams, httpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {

@@ -27,11 +27,11 @@ namespace Norlario.Pim.ApiClient
 
             var path_ = string.Format("/v1/assortment/node/{0}/move", targetAssortmentTreeId);
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -55,8 +55,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                    			  Method.Post, queryParameters, postBody, headerParams, formParams, fileParams,
-                    			  queryParams, httpContentType);
+                    			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+                    			  pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -87,11 +87,11 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/assortment/references";
 
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -115,8 +115,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                    			  Method.Delete, queryParameters, postBody, headerParams, formParams, fileParams,
-                    			  queryParams, httpContentType);
+                    			  Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
+                    			  pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -145,11 +145,11 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/assortment/references";
 
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -168,13 +168,13 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", localVarHttpHeaderAccept);
 
 
-            if (objectIds != null) queryParameters.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
-            if (nextPageOffset != null) queryParameters.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (objectIds != null) queryParams.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                                    Method.Get, queryParameters, postBody, headerParams, formParams, fileParams,
-                                    queryParams, httpContentType);
+                                    Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                                    pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -205,11 +205,11 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/assortment/references";
 
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -233,8 +233,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                    			  Method.Post, queryParameters, postBody, headerParams, formParams, fileParams,
-                    			  queryParams, httpContentType);
+                    			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+                    			  pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -262,11 +262,11 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/assortment/objecttables";
 
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -285,12 +285,12 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", localVarHttpHeaderAccept);
 
 
-            if (objectIds != null) queryParameters.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
+            if (objectIds != null) queryParams.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                                    Method.Get, queryParameters, postBody, headerParams, formParams, fileParams,
-                                    queryParams, httpContentType);
+                                    Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                                    pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -321,11 +321,11 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/assortment/objecttables";
 
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -349,8 +349,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                    			  Method.Post, queryParameters, postBody, headerParams, formParams, fileParams,
-                    			  queryParams, httpContentType);
+                    			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+                    			  pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -388,11 +388,11 @@ namespace Norlario.Pim.ApiClient
 
             var path_ = string.Format("/v1/assortment/{0}/assign/{1}", assortmentId, publicationId);
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -416,8 +416,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                    			  Method.Post, queryParameters, postBody, headerParams, formParams, fileParams,
-                    			  queryParams, httpContentType);
+                    			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+                    			  pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -444,11 +444,11 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/publications";
 
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -469,8 +469,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                                    Method.Get, queryParameters, postBody, headerParams, formParams, fileParams,
-                                    queryParams, httpContentType);
+                                    Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                                    pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -506,11 +506,11 @@ namespace Norlario.Pim.ApiClient
 
             var path_ = string.Format("/v1/publication/{0}/structureelement/{1}/objects", publicationId, structureElementId);
 
-            var queryParams = new Dictionary<String, String>();
+            var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
-            var queryParameters = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             Object postBody = null;
 
             // to determine the Content-Type header
@@ -529,13 +529,13 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", localVarHttpHeaderAccept);
 
 
-            if (keys != null) queryParameters.Add(new KeyValuePair<string, string>("keys", Configuration.ApiClient.ParameterToString(keys))); // query parameter
-            if (nextPageOffset != null) queryParameters.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (keys != null) queryParams.Add(new KeyValuePair<string, string>("keys", Configuration.ApiClient.ParameterToString(keys))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             // make the HTTP request
             var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
-                                    Method.Get, queryParameters, postBody, headerParams, formParams, fileParams,
-                                    queryParams, httpContentType);
+                                    Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                                    pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {

@@ -38,7 +38,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -62,7 +62,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -93,7 +93,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -113,7 +113,7 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -150,7 +150,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -174,7 +174,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Delete, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -211,7 +211,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -231,7 +231,7 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -273,7 +273,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -297,7 +297,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -334,7 +334,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -354,7 +354,7 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -396,7 +396,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -420,7 +420,7 @@ namespace Norlario.Pim.ApiClient
             }
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -451,7 +451,7 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -471,7 +471,7 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -513,14 +513,14 @@ namespace Norlario.Pim.ApiClient
 
             // query params
             var pathParams = new Dictionary<String, String>();
-            var queryParamsArray = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
                         
-                if (structureElementName != null) queryParamsArray.Add(new KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
-                if (attributeName != null) queryParamsArray.Add(new KeyValuePair<string, string>("attributeName", Configuration.ApiClient.ParameterToString(attributeName))); // query parameter
+                if (structureElementName != null) queryParams.Add(new KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
+                if (attributeName != null) queryParams.Add(new KeyValuePair<string, string>("attributeName", Configuration.ApiClient.ParameterToString(attributeName))); // query parameter
 
              // to determine the Content-Type header
             String[] httpContentTypes = new String[] {
@@ -536,7 +536,7 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsArray, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType);
 
             if (ExceptionFactory != null)
             {

@@ -20,11 +20,11 @@ namespace Norlario.Pim.ApiClient
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<string>> ResumeBackgroundServicesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var apiPath = "/v1/background-services/resume";
-            Dictionary<string, string> queryParams = new Dictionary<string, string>();
-            var formParams = new List<KeyValuePair<string, string>>();
+            Dictionary<string, string> pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var localVarHeaderParams = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParameters = new Dictionary<string, string>();
-            var fileParameters = new Dictionary<string, RestSharp.FileParameter>();
+            var formParams = new Dictionary<string, string>();
+            var fileParams = new Dictionary<string, RestSharp.FileParameter>();
             object postBody = null;
 
             String[] contentTypes = new String[] {
@@ -36,7 +36,7 @@ namespace Norlario.Pim.ApiClient
             var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 localVarHeaderParams.Add("Accept", accept);
-            var localVarResponse = (RestSharp.RestResponse)await Configuration.ApiClient.CallApiAsync(apiPath, RestSharp.Method.Post, formParams, postBody, localVarHeaderParams, formParameters, fileParameters, queryParams, contentType, cancellationToken);
+            var localVarResponse = (RestSharp.RestResponse)await Configuration.ApiClient.CallApiAsync(apiPath, RestSharp.Method.Post, queryParams, postBody, localVarHeaderParams, formParams, fileParams, pathParams, contentType, cancellationToken);
 
                 if (ExceptionFactory != null)
             {

@@ -20,7 +20,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/attribute/categories";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -37,8 +37,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-             queryParams, contentType);
+             Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+             pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -69,7 +69,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/attribute/categories";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -87,8 +87,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                 queryParams, contentType);
+                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                 pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -114,7 +114,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/attribute/categories/assortment";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -131,8 +131,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-             queryParams, contentType);
+             Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+             pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -163,7 +163,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/attribute/categories/assortment";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -181,8 +181,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                 queryParams, contentType);
+                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, 
+                 pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -213,7 +213,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/attribute/categories/assortment";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -231,8 +231,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                 queryParams, contentType);
+                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                 pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -259,7 +259,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/attribute/categories/publication";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -273,12 +273,12 @@ namespace Norlario.Pim.ApiClient {
             };
             String accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null) headerParams.Add("Accept", accept);
-            queryParamsList.Add(new KeyValuePair<String,String>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
+            queryParams.Add(new KeyValuePair<String,String>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-             queryParams, contentType);
+             Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+             pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -309,7 +309,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/digitalasset/files";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -327,8 +327,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-                 Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, 
-                 queryParams, contentType);
+                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                 pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -354,7 +354,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/mediavariants";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -371,8 +371,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-             queryParams, contentType);
+             Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+             pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -398,7 +398,7 @@ namespace Norlario.Pim.ApiClient {
             // create path and map variables
             var path = "/v1/referencetypes";
 
-            var queryParams = new Dictionary<String, String>();var queryParamsList = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
+            var pathParams = new Dictionary<String, String>();var queryParams = new List<KeyValuePair<String,String>>();var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);var formParams = new Dictionary<String, String>();var fileParams = new Dictionary<String, FileParameter>();Object postBody = null;
 
             // to determine the Content-Type header
             String[] contentTypes = new String[] {
@@ -415,8 +415,8 @@ namespace Norlario.Pim.ApiClient {
 
             // make the HTTP request
             var response = (RestResponse) Configuration.ApiClient.CallApi(path, 
-             Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, 
-             queryParams, contentType);
+             Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+             pathParams, contentType);
 
             if (ExceptionFactory != null)
             {

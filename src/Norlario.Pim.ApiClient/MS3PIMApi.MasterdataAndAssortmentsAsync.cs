@@ -32,8 +32,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = string.Format("/v1/masterdata/{0}/objects", masterdataId);
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -54,15 +54,15 @@ namespace Norlario.Pim.ApiClient {
                 _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             if (ignoreMissingAttributes != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
-            _queryParamsParts.Add(new KeyValuePair<String, String>("matchingAttributeId", Configuration.ApiClient.ParameterToString(matchingAttributeId))); // query parameter
+                queryParams.Add(new KeyValuePair<String, String>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
+            queryParams.Add(new KeyValuePair<String, String>("matchingAttributeId", Configuration.ApiClient.ParameterToString(matchingAttributeId))); // query parameter
             if (importModus != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("importModus", Configuration.ApiClient.ParameterToString(importModus))); // query parameter
+                queryParams.Add(new KeyValuePair<String, String>("importModus", Configuration.ApiClient.ParameterToString(importModus))); // query parameter
             if (checkAllLanguagesForNull != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
+                queryParams.Add(new KeyValuePair<String, String>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
             if (resolveTextconserve != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+                queryParams.Add(new KeyValuePair<String, String>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("PostMasterdataObjects", _response);
@@ -92,8 +92,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = string.Format("/v1/masterdata/{0}/objects", masterdataId);
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -112,7 +112,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null)
                 _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Delete, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Delete, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("DeleteMasterdataObjects", _response);
@@ -144,8 +144,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = string.Format("/v1/masterdata/{0}/structureelement/{1}/objects", masterdataId, structureElementId);
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -163,10 +163,10 @@ namespace Norlario.Pim.ApiClient {
             }
 
             if (keys != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("keys", Configuration.ApiClient.ParameterToString(keys))); // query parameter
+                queryParams.Add(new KeyValuePair<String, String>("keys", Configuration.ApiClient.ParameterToString(keys))); // query parameter
             if (nextPageOffset != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+                queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("GetMasterdataObjectsByStructureElement", _response);
@@ -200,8 +200,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = string.Format("/v1/masterdata/{0}/assign/{1}", masterdataId, assortmentId);
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -220,7 +220,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null)
                 _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("AssignMasterdataToAssortment", _response);
@@ -244,8 +244,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = "/v1/masterdata/attributesetdefgroups";
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -262,10 +262,10 @@ namespace Norlario.Pim.ApiClient {
                 _headerParams.Add("Accept", _httpHeaderAccept);
             }
 
-            _queryParamsParts.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
+            queryParams.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
             if (nextPageOffset != null)
-                _queryParamsParts.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+                queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("GetMasterdataAttributeSetDefGroups", _response);
@@ -291,8 +291,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = "/v1/masterdata/attributesetdefgroups";
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -311,7 +311,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (attributeSetDefGroups != null)
                 _postBody = Configuration.ApiClient.Serialize(attributeSetDefGroups); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("PostMasterdataAttributeSetDefGroups", _response);
@@ -333,8 +333,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = "/v1/assortments";
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -351,7 +351,7 @@ namespace Norlario.Pim.ApiClient {
                 _headerParams.Add("Accept", _httpHeaderAccept);
             }
 
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("GetAssortments", _response);
@@ -381,8 +381,8 @@ namespace Norlario.Pim.ApiClient {
 
             var _path = string.Format("/v1/assortment/{0}/objects/attributset", assortmentId);
 
-            var _queryParams = new Dictionary<String, String>();
-            var _queryParamsParts = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var _formParams = new Dictionary<String, String>();
             var _fileParams = new Dictionary<String, FileParameter>();
@@ -401,7 +401,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null)
                 _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, _queryParamsParts, _postBody, _headerParams, _formParams, _fileParams, _queryParams, _httpContentType, cancellationToken);
+            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
                 Exception exception = ExceptionFactory("PostAssortmentObjectAttributset", _response);

@@ -32,8 +32,8 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/module/{sessionid}/logs";
             path_ = path_.Replace("{sessionid}", string.Format("{0}", sessionid));
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -50,10 +50,10 @@ namespace Norlario.Pim.ApiClient
             string httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
             if (httpHeaderAccept_ != null)
                 headerParams.Add("Accept", httpHeaderAccept_);
-            if (fromDate != null) queryParamsList.Add(new System.Collections.Generic.KeyValuePair<string, string>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
+            if (fromDate != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -84,8 +84,8 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/module/{sessionid}/logs";
             path_ = path_.Replace("{sessionid}", string.Format("{0}", sessionid));
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -105,7 +105,7 @@ namespace Norlario.Pim.ApiClient
             if (logs != null) postBody = Configuration.ApiClient.Serialize(logs); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -136,8 +136,8 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/module/{sessionId}/progress";
             path_ = path_.Replace("{sessionId}", string.Format("{0}", sessionId));
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -157,7 +157,7 @@ namespace Norlario.Pim.ApiClient
             if (progress != null) postBody = Configuration.ApiClient.Serialize(progress); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -183,8 +183,8 @@ namespace Norlario.Pim.ApiClient
             
             var path_ = "/v1/modules/exportpublishxml";
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -204,7 +204,7 @@ namespace Norlario.Pim.ApiClient
             if (jobDefiniton != null) postBody = Configuration.ApiClient.Serialize(jobDefiniton); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -226,8 +226,8 @@ namespace Norlario.Pim.ApiClient
             
             var path_ = "/v1/classification/systems/index";
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -246,7 +246,7 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept_);
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -269,8 +269,8 @@ namespace Norlario.Pim.ApiClient
             
             var path_ = "/v1/classification/systems";
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -287,10 +287,10 @@ namespace Norlario.Pim.ApiClient
             string httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
             if (httpHeaderAccept_ != null)
                 headerParams.Add("Accept", httpHeaderAccept_);
-            if (onlyUsable != null) queryParamsList.Add(new System.Collections.Generic.KeyValuePair<string, string>("onlyUsable", Configuration.ApiClient.ParameterToString(onlyUsable))); // query parameter
+            if (onlyUsable != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("onlyUsable", Configuration.ApiClient.ParameterToString(onlyUsable))); // query parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -316,8 +316,8 @@ namespace Norlario.Pim.ApiClient
             
             var path_ = "/v1/classification/class/search";
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -337,7 +337,7 @@ namespace Norlario.Pim.ApiClient
             if (searchTerm != null) postBody = Configuration.ApiClient.Serialize(searchTerm); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -363,8 +363,8 @@ namespace Norlario.Pim.ApiClient
             
             var path_ = "/v1/classification/class/features";
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -384,7 +384,7 @@ namespace Norlario.Pim.ApiClient
             if (searchTerm != null) postBody = Configuration.ApiClient.Serialize(searchTerm); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -415,8 +415,8 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/classification/class/{structureElementId}/attributeset";
             path_ = path_.Replace("{structureElementId}", string.Format("{0}", structureElementId));
             
-            var queryParams = new System.Collections.Generic.Dictionary<string, string>();
-            var queryParamsList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
+            var pathParams = new System.Collections.Generic.Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             
             var headerParams = new System.Collections.Generic.Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new System.Collections.Generic.Dictionary<string, string>();
@@ -436,7 +436,7 @@ namespace Norlario.Pim.ApiClient
             if (listOfLassificationClass != null) postBody = Configuration.ApiClient.Serialize(listOfLassificationClass); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
 
             if (ExceptionFactory != null)
             {

@@ -32,8 +32,8 @@ namespace Norlario.Pim.ApiClient
             var path = "/v1/publication/{publicationId}/objects/attributset";
             path = path.Replace("{" + "publicationId" + "}", System.Uri.EscapeDataString(publicationId.ToString()));
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -53,8 +53,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse restResponse = (RestResponse) Configuration.ApiClient.CallApi(path,
-                Method.Post, queryParameter, postBody, headerParams, formParams, fileParams, 
-                queryParams, localVarHttpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -87,8 +87,8 @@ namespace Norlario.Pim.ApiClient
         {
             var path = "/v1/publication/attributesetdefgroups";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -98,8 +98,8 @@ namespace Norlario.Pim.ApiClient
             String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
 
             // add query parameter, if any
-            queryParameter.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
-            if (nextPageOffset != null) queryParameter.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             var localVarHttpHeaderAccepts = new[] {
                 "application/json"
@@ -110,8 +110,8 @@ namespace Norlario.Pim.ApiClient
 
             /* HTTP request */
             RestResponse restResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
-            Method.Get, queryParameter, postBody, headerParams, formParams, fileParams, 
-            queryParams, localVarHttpContentType);
+            Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+            pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -146,8 +146,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/publication/attributesetdefgroups";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -167,8 +167,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse restResponse = (RestResponse) Configuration.ApiClient.CallApi(path,
-                Method.Post, queryParameter, postBody, headerParams, formParams, fileParams, 
-                queryParams, localVarHttpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -209,8 +209,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/publication/objects/value";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -220,9 +220,9 @@ namespace Norlario.Pim.ApiClient
             String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
 
             // add query parameter, if any
-            if (structureElementName != null) queryParameter.Add(new KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
-            if (attributeName != null) queryParameter.Add(new KeyValuePair<string, string>("attributeName", Configuration.ApiClient.ParameterToString(attributeName))); // query parameter
-            queryParameter.Add(new KeyValuePair<string, string>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
+            if (structureElementName != null) queryParams.Add(new KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
+            if (attributeName != null) queryParams.Add(new KeyValuePair<string, string>("attributeName", Configuration.ApiClient.ParameterToString(attributeName))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
 
             var localVarHttpHeaderAccepts = new[] {
                 "application/json"
@@ -233,8 +233,8 @@ namespace Norlario.Pim.ApiClient
 
             /* HTTP request */
             RestResponse restResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
-            Method.Get, queryParameter, postBody, headerParams, formParams, fileParams, 
-            queryParams, localVarHttpContentType);
+            Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+            pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -277,8 +277,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/publication/objects/values";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -288,8 +288,8 @@ namespace Norlario.Pim.ApiClient
             String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
 
             // add query parameter, if any
-            if (structureElementName != null) queryParameter.Add(new KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
-            if (attributeNames != null) queryParameter.Add(new KeyValuePair<string, string>("attributeNames", Configuration.ApiClient.ParameterToString(attributeNames))); // query parameter
+            if (structureElementName != null) queryParams.Add(new KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
+            if (attributeNames != null) queryParams.Add(new KeyValuePair<string, string>("attributeNames", Configuration.ApiClient.ParameterToString(attributeNames))); // query parameter
 
             var localVarHttpHeaderAccepts = new[] {
                 "application/json"
@@ -302,8 +302,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse restResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
-                Method.Post, queryParameter, postBody, headerParams, formParams, fileParams, 
-                queryParams, localVarHttpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -339,8 +339,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/publication/objects/values";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -360,8 +360,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse restResponse = (RestResponse) Configuration.ApiClient.CallApi(path,
-                Method.Delete, queryParameter, postBody, headerParams, formParams, fileParams, 
-                queryParams, localVarHttpContentType);
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -399,8 +399,8 @@ namespace Norlario.Pim.ApiClient
             
             var path = "/v1/publication/objects";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -410,8 +410,8 @@ namespace Norlario.Pim.ApiClient
             String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
 
             // add query parameter, if any
-            if (applyNumberFormats != null) queryParameter.Add(new KeyValuePair<string, string>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
-            if (applyNumberFormatLanguageId != null) queryParameter.Add(new KeyValuePair<string, string>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
+            if (applyNumberFormats != null) queryParams.Add(new KeyValuePair<string, string>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
+            if (applyNumberFormatLanguageId != null) queryParams.Add(new KeyValuePair<string, string>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
 
             var localVarHttpHeaderAccepts = new[] {
                 "application/json"
@@ -424,8 +424,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse restResponse = (RestResponse) Configuration.ApiClient.CallApi(path,
-                Method.Post, queryParameter, postBody, headerParams, formParams, fileParams, 
-                queryParams, localVarHttpContentType);
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, 
+                pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {
@@ -459,8 +459,8 @@ namespace Norlario.Pim.ApiClient
         {
             var path = "/v1/publication/objects";
             
-            var queryParams = new Dictionary<string, string>();
-            var queryParameter = new List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -470,9 +470,9 @@ namespace Norlario.Pim.ApiClient
             String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
 
             // add query parameter, if any
-            if (fromDate != null) queryParameter.Add(new KeyValuePair<string, string>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
-            queryParameter.Add(new KeyValuePair<string, string>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
-            if (withAssetDateCheck != null) queryParameter.Add(new KeyValuePair<string, string>("withAssetDateCheck", Configuration.ApiClient.ParameterToString(withAssetDateCheck))); // query parameter
+            if (fromDate != null) queryParams.Add(new KeyValuePair<string, string>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
+            queryParams.Add(new KeyValuePair<string, string>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
+            if (withAssetDateCheck != null) queryParams.Add(new KeyValuePair<string, string>("withAssetDateCheck", Configuration.ApiClient.ParameterToString(withAssetDateCheck))); // query parameter
 
             var localVarHttpHeaderAccepts = new[] {
                 "application/json"
@@ -483,8 +483,8 @@ namespace Norlario.Pim.ApiClient
 
             /* HTTP request */
             RestResponse restResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
-            Method.Get, queryParameter, postBody, headerParams, formParams, fileParams, 
-            queryParams, localVarHttpContentType);
+            Method.Get, queryParams, postBody, headerParams, formParams, fileParams, 
+            pathParams, localVarHttpContentType);
 
             if (ExceptionFactory != null)
             {

@@ -18,7 +18,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/publication/objects/filter";
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -38,14 +38,14 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(filter); // http body (model) parameter
 
             if (applyNumberFormats != null)
-                queryParamsList.Add(new KeyValuePair<string, string>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
 
             if (applyNumberFormatLanguageId != null)
-                queryParamsList.Add(new KeyValuePair<string, string>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -73,7 +73,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = string.Format("/v1/publication/{0}/objects", publicationId);
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -89,12 +89,12 @@ namespace Norlario.Pim.ApiClient
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
-            if (objectIds != null) queryParamsList.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
-            if (nextPageOffset != null) queryParamsList.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (objectIds != null) queryParams.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -126,7 +126,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = string.Format("/v1/publication/{0}/objects", publicationId);
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -146,17 +146,17 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             if (ignoreMissingAttributes != null)
-                queryParamsList.Add(new KeyValuePair<string, string>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
 
             if (checkAllLanguagesForNull != null)
-                queryParamsList.Add(new KeyValuePair<string, string>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
 
             if (resolveTextconserve != null)
-                queryParamsList.Add(new KeyValuePair<string, string>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
+                queryParams.Add(new KeyValuePair<string, string>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -188,7 +188,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = string.Format("/v1/publication/{0}/objects", publicationId);
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -209,7 +209,7 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -237,7 +237,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/publication/nodes";
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -258,7 +258,7 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -286,7 +286,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = string.Format("/v1/publication/{0}/nodes", publicationId);
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -302,13 +302,13 @@ namespace Norlario.Pim.ApiClient
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
-            if (parentTreeId != null) queryParamsList.Add(new KeyValuePair<string, string>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
-            if (structureElementId != null) queryParamsList.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
-            if (objectKey != null) queryParamsList.Add(new KeyValuePair<string, string>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
+            if (parentTreeId != null) queryParams.Add(new KeyValuePair<string, string>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
+            if (structureElementId != null) queryParams.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
+            if (objectKey != null) queryParams.Add(new KeyValuePair<string, string>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -340,7 +340,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = string.Format("/v1/publication/{0}/nodes", publicationId);
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -361,7 +361,7 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)
@@ -389,7 +389,7 @@ namespace Norlario.Pim.ApiClient
             var path_ = "/v1/publication/nodes/reorder";
 
             var pathParams = new Dictionary<string, string>();
-            var queryParamsList = new List<KeyValuePair<string, string>>();
+            var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -410,7 +410,7 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
-                Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
             if (ExceptionFactory != null)

@@ -20,9 +20,9 @@ namespace Norlario.Pim.ApiClient {
         {
             var path_ = "/v1/publication/objects";
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -40,12 +40,12 @@ namespace Norlario.Pim.ApiClient {
                 headerParams.Add("Accept", localVarHttpHeaderAccept);
 
             // query parameter
-            if (fromDate != null) formParams.Add(new KeyValuePair<String, String>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
-            formParams.Add(new KeyValuePair<String, String>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
-            if (withAssetDateCheck != null) formParams.Add(new KeyValuePair<String, String>("withAssetDateCheck", Configuration.ApiClient.ParameterToString(withAssetDateCheck))); // query parameter
+            if (fromDate != null) queryParams.Add(new KeyValuePair<String, String>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
+            queryParams.Add(new KeyValuePair<String, String>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
+            if (withAssetDateCheck != null) queryParams.Add(new KeyValuePair<String, String>("withAssetDateCheck", Configuration.ApiClient.ParameterToString(withAssetDateCheck))); // query parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -79,9 +79,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'filter' when calling SearchPublicationObjectsWithFilter");
             var path_ = "/v1/publication/objects/filter";
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -100,11 +100,11 @@ namespace Norlario.Pim.ApiClient {
 
             if (filter != null) postBody = Configuration.ApiClient.Serialize(filter); // http body (model) parameter
             // query parameter
-            if (applyNumberFormats != null) formParams.Add(new KeyValuePair<String, String>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
-            if (applyNumberFormatLanguageId != null) formParams.Add(new KeyValuePair<String, String>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
+            if (applyNumberFormats != null) queryParams.Add(new KeyValuePair<String, String>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
+            if (applyNumberFormatLanguageId != null) queryParams.Add(new KeyValuePair<String, String>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -138,9 +138,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationObjects");
             var path_ = String.Format("/v1/publication/{0}/objects", publicationId);
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -158,11 +158,11 @@ namespace Norlario.Pim.ApiClient {
                 headerParams.Add("Accept", localVarHttpHeaderAccept);
 
             // query parameter
-            if (objectIds != null) formParams.Add(new KeyValuePair<String, String>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
-            if (nextPageOffset != null) formParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (objectIds != null) queryParams.Add(new KeyValuePair<String, String>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -201,9 +201,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationObjects");
             var path_ = String.Format("/v1/publication/{0}/objects", publicationId);
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -222,12 +222,12 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // query parameter
-            if (ignoreMissingAttributes!= null) formParams.Add(new KeyValuePair<String, String>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
-            if (checkAllLanguagesForNull!= null) formParams.Add(new KeyValuePair<String, String>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
-            if (resolveTextconserve!= null) formParams.Add(new KeyValuePair<String, String>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
+            if (ignoreMissingAttributes!= null) queryParams.Add(new KeyValuePair<String, String>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
+            if (checkAllLanguagesForNull!= null) queryParams.Add(new KeyValuePair<String, String>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
+            if (resolveTextconserve!= null) queryParams.Add(new KeyValuePair<String, String>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -263,9 +263,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationObjects");
             var path_ = String.Format("/v1/publication/{0}/objects", publicationId);
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -285,7 +285,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Delete, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -317,9 +317,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationNodes");
             var path_ = "/v1/publication/nodes";
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -339,7 +339,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Delete, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -374,9 +374,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationNodes");
             var path_ = String.Format("/v1/publication/{0}/nodes", publicationId);
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -394,12 +394,12 @@ namespace Norlario.Pim.ApiClient {
                 headerParams.Add("Accept", localVarHttpHeaderAccept);
 
             // query parameter
-            if (parentTreeId != null) formParams.Add(new KeyValuePair<String, String>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
-            if (structureElementId != null) formParams.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
-            if (objectKey != null) formParams.Add(new KeyValuePair<String, String>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
+            if (parentTreeId != null) queryParams.Add(new KeyValuePair<String, String>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
+            if (structureElementId != null) queryParams.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
+            if (objectKey != null) queryParams.Add(new KeyValuePair<String, String>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
@@ -435,9 +435,9 @@ namespace Norlario.Pim.ApiClient {
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodes");
             var path_ = String.Format("/v1/publication/{0}/nodes", publicationId);
             var pathParams = new Dictionary<String, String>();
-            var formParams = new List<KeyValuePair<String, String>>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var cookieParams = new Dictionary<String, String>();
+            var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
             Object postBody = null;
 
@@ -457,7 +457,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // make the HTTP request
             RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, formParams, postBody, headerParams, cookieParams, fileParams,
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {

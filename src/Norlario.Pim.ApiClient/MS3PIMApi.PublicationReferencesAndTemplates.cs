@@ -26,8 +26,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'treeNodes' when calling MovePublicationNodes");
 
             var path = string.Format("/v1/publication/node/{0}/move", targetPublicationTreeId);
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -49,7 +49,7 @@ namespace Norlario.Pim.ApiClient
             if (treeNodes != null) postBody = Configuration.ApiClient.Serialize(treeNodes); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -85,8 +85,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'treeNodes' when calling ApplyAssortmentToPublication");
 
             var path = string.Format("/v1/publication/node/{0}/{1}/assortment/nodes", publicationTreeId, orderNr);
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -108,7 +108,7 @@ namespace Norlario.Pim.ApiClient
             if (treeNodes != null) postBody = Configuration.ApiClient.Serialize(treeNodes); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -136,8 +136,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationReferences");
 
             var path = "/v1/publication/references";
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -159,7 +159,7 @@ namespace Norlario.Pim.ApiClient
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Delete, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -185,8 +185,8 @@ namespace Norlario.Pim.ApiClient
         {
 
             var path = "/v1/publication/references";
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -205,10 +205,10 @@ namespace Norlario.Pim.ApiClient
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
-            if (objectIds != null) queryParamsList.Add(new KeyValuePair<String, String>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
-            if (nextPageOffset != null) queryParamsList.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (objectIds != null) queryParams.Add(new KeyValuePair<String, String>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -236,8 +236,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationReferences");
 
             var path = "/v1/publication/references";
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -259,7 +259,7 @@ namespace Norlario.Pim.ApiClient
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -290,8 +290,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationNodeTemplates");
 
             var path = string.Format("/v1/publication/{0}/node/templates", publicationId);
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -310,11 +310,11 @@ namespace Norlario.Pim.ApiClient
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
-            queryParamsList.Add(new KeyValuePair<String, String>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
-            queryParamsList.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
-            if (objectKey != null) queryParamsList.Add(new KeyValuePair<String, String>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
+            queryParams.Add(new KeyValuePair<String, String>("parentTreeId", Configuration.ApiClient.ParameterToString(parentTreeId))); // query parameter
+            queryParams.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
+            if (objectKey != null) queryParams.Add(new KeyValuePair<String, String>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -346,8 +346,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodeTemplates");
 
             var path = string.Format("/v1/publication/{0}/node/templates", publicationId);
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -369,7 +369,7 @@ namespace Norlario.Pim.ApiClient
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -394,8 +394,8 @@ namespace Norlario.Pim.ApiClient
         {
 
             var path = "/v1/calculatedattributefunctions";
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -414,9 +414,9 @@ namespace Norlario.Pim.ApiClient
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
-            if (uiLanguageId != null) queryParamsList.Add(new KeyValuePair<String, String>("uiLanguageId", Configuration.ApiClient.ParameterToString(uiLanguageId))); // query parameter
+            if (uiLanguageId != null) queryParams.Add(new KeyValuePair<String, String>("uiLanguageId", Configuration.ApiClient.ParameterToString(uiLanguageId))); // query parameter
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {
@@ -444,8 +444,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'importParams' when calling PostProcedurePreImport");
 
             var path = "/v1/procedures/preimport";
-            var queryParams = new Dictionary<String, String>();
-            var queryParamsList = new List<KeyValuePair<String, String>>();
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
             var formParams = new Dictionary<String, String>();
             var fileParams = new Dictionary<String, FileParameter>();
@@ -467,7 +467,7 @@ namespace Norlario.Pim.ApiClient
             if (importParams != null) postBody = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParamsList, postBody, headerParams, formParams, fileParams, queryParams, contentType);
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
 
             if (ExceptionFactory != null)
             {

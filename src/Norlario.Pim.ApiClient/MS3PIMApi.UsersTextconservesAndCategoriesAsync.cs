@@ -25,8 +25,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<PimUser>>> GetUsersAsync(bool? isActive = null, CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/users";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -43,12 +43,12 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // query parameter
-            if (isActive != null) queryBuilder.Add(new KeyValuePair<string, string>("isActive", Configuration.ApiClient.ParameterToString(isActive))); // query parameter
+            if (isActive != null) queryParams.Add(new KeyValuePair<string, string>("isActive", Configuration.ApiClient.ParameterToString(isActive))); // query parameter
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -75,8 +75,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<Language>>> GetLanguagesAsync(string shortName = "", int? uiLanguageId = null, CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/languages";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -93,13 +93,13 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // query parameter
-            if (shortName != null) queryBuilder.Add(new KeyValuePair<string, string>("shortName", Configuration.ApiClient.ParameterToString(shortName))); // query parameter
-            if (uiLanguageId != null) queryBuilder.Add(new KeyValuePair<string, string>("uiLanguageId", Configuration.ApiClient.ParameterToString(uiLanguageId))); // query parameter
+            if (shortName != null) queryParams.Add(new KeyValuePair<string, string>("shortName", Configuration.ApiClient.ParameterToString(shortName))); // query parameter
+            if (uiLanguageId != null) queryParams.Add(new KeyValuePair<string, string>("uiLanguageId", Configuration.ApiClient.ParameterToString(uiLanguageId))); // query parameter
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -124,8 +124,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<TextconserveGroup>>> GetTextconserveGroupsAsync(CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/textconserve/groups";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -143,8 +143,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -174,8 +174,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'textconserves' when calling PostTextconserveGroups");
 
             var path = "/v1/textconserve/groups";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -195,8 +195,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Post, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -221,8 +221,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<NormTextconserveUsageType>>> GetTextconserveUsageTypesAsync(CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/textconserve/usageTypes";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -240,8 +240,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -266,8 +266,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<Textconserve>>> GetTextconserveAsync(CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/textconserves";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -285,8 +285,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -311,8 +311,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<CategoryGroup>>> GetCategoryGroupsAsync(CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/attribute/categories/groups";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -330,8 +330,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -356,8 +356,8 @@ namespace Norlario.Pim.ApiClient
         public async Task<ApiResponse<List<Category>>> GetCategoriesAsync(CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             var path = "/v1/attribute/categories";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -375,8 +375,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Get, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -406,8 +406,8 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'categories' when calling PostCategories");
 
             var path = "/v1/attribute/categories";
-            var queryParams = new Dictionary<string, string>();
-            var queryBuilder = new System.Collections.Generic.List<KeyValuePair<string, string>>();
+            var pathParams = new Dictionary<string, string>();
+            var queryParams = new System.Collections.Generic.List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
             var formParams = new Dictionary<string, string>();
             var fileParams = new Dictionary<string, FileParameter>();
@@ -427,8 +427,8 @@ namespace Norlario.Pim.ApiClient
 
             // make the HTTP request
             RestResponse response = (RestResponse)await Configuration.ApiClient.CallApiAsync(
-                path, Method.Post, queryBuilder, postBody, headerParams, formParams, fileParams,
-                queryParams, httpContentType, cancellationToken);
+                path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
