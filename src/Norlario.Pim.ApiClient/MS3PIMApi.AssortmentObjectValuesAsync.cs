@@ -37,11 +37,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -95,11 +95,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -160,11 +160,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -223,11 +223,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -290,11 +290,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -351,11 +351,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -409,11 +409,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 
@@ -465,11 +465,11 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _accepts = new String[] {
+            String[] accepts = new String[] {
                     "application/json"
             };
 
-            var accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
+            var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
             if (accept != null)
                 headerParams.Add("Accept", accept);
 

@@ -25,7 +25,7 @@ namespace Norlario.Pim.ApiClient
             if (treeNodes == null)
                 throw new ApiException(400, "Missing required parameter 'treeNodes' when calling MoveAssortmentNodes");
 
-            var path_ = string.Format("/v1/assortment/node/{0}/move", targetAssortmentTreeId);
+            var path = string.Format("/v1/assortment/node/{0}/move", targetAssortmentTreeId);
 
             var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -54,7 +54,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(treeNodes); // http body (model) parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                     			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                     			  pathParams, httpContentType);
 
@@ -84,7 +84,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeleteAssortmentReferences");
 
-            var path_ = "/v1/assortment/references";
+            var path = "/v1/assortment/references";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -114,7 +114,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                     			  Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                     			  pathParams, httpContentType);
 
@@ -142,7 +142,7 @@ namespace Norlario.Pim.ApiClient
         public ApiResponse<List<ObjectReference>> GetAssortmentReferences(string objectIds = "", int? nextPageOffset = null)
         {
 
-            var path_ = "/v1/assortment/references";
+            var path = "/v1/assortment/references";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -172,7 +172,7 @@ namespace Norlario.Pim.ApiClient
             if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                                     Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                                     pathParams, httpContentType);
 
@@ -202,7 +202,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostAssortmentReferences");
 
-            var path_ = "/v1/assortment/references";
+            var path = "/v1/assortment/references";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -232,7 +232,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                     			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                     			  pathParams, httpContentType);
 
@@ -259,7 +259,7 @@ namespace Norlario.Pim.ApiClient
         public ApiResponse<List<AssortmentObjectTable>> GetAssortmentObjectTables(string objectIds = "")
         {
 
-            var path_ = "/v1/assortment/objecttables";
+            var path = "/v1/assortment/objecttables";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -288,7 +288,7 @@ namespace Norlario.Pim.ApiClient
             if (objectIds != null) queryParams.Add(new KeyValuePair<string, string>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                                     Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                                     pathParams, httpContentType);
 
@@ -318,7 +318,7 @@ namespace Norlario.Pim.ApiClient
             if (tables == null)
                 throw new ApiException(400, "Missing required parameter 'tables' when calling PostAssortmentObjectTables");
 
-            var path_ = "/v1/assortment/objecttables";
+            var path = "/v1/assortment/objecttables";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -348,7 +348,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(tables); // http body (model) parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                     			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                     			  pathParams, httpContentType);
 
@@ -386,7 +386,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling AssignAssortmentToPublication");
 
-            var path_ = string.Format("/v1/assortment/{0}/assign/{1}", assortmentId, publicationId);
+            var path = string.Format("/v1/assortment/{0}/assign/{1}", assortmentId, publicationId);
 
             var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -415,7 +415,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                     			  Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                     			  pathParams, httpContentType);
 
@@ -441,7 +441,7 @@ namespace Norlario.Pim.ApiClient
         public ApiResponse<List<Publication>> GetPublications()
         {
 
-            var path_ = "/v1/publications";
+            var path = "/v1/publications";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -468,7 +468,7 @@ namespace Norlario.Pim.ApiClient
 
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                                     Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                                     pathParams, httpContentType);
 
@@ -504,7 +504,7 @@ namespace Norlario.Pim.ApiClient
             if (structureElementId == Guid.Empty)
                 throw new ApiException(400, "Missing required parameter 'structureElementId' when calling GetPublicationObjectsByStructureElement");
 
-            var path_ = string.Format("/v1/publication/{0}/structureelement/{1}/objects", publicationId, structureElementId);
+            var path = string.Format("/v1/publication/{0}/structureelement/{1}/objects", publicationId, structureElementId);
 
             var pathParams = new Dictionary<String, String>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -533,7 +533,7 @@ namespace Norlario.Pim.ApiClient
             if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             // make the HTTP request
-            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path_,
+            var localVarResponse = (RestResponse)Configuration.ApiClient.CallApi(path,
                                     Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                                     pathParams, httpContentType);
 

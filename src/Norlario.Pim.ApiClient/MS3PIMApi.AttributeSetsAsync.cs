@@ -29,7 +29,7 @@ namespace Norlario.Pim.ApiClient
                 throw new ApiException(400, "Missing required parameter 'attributsets' when calling PostAttributeSets");
 
 
-            var path_ = "/v1/attributesets";
+            var path = "/v1/attributesets";
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -50,7 +50,7 @@ namespace Norlario.Pim.ApiClient
 			queryParams.Add(new KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
 
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -71,7 +71,7 @@ namespace Norlario.Pim.ApiClient
         /// <returns>Task<ApiResponse<List<AttributeSetType>>></returns>
         public async System.Threading.Tasks.Task<ApiResponse<List<AttributeSetType>>> GetAttributeSetTypesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            var path_ = "/v1/attributesettypes";
+            var path = "/v1/attributesettypes";
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -90,7 +90,7 @@ namespace Norlario.Pim.ApiClient
 
 
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -117,7 +117,7 @@ namespace Norlario.Pim.ApiClient
             if (attributsets == null)
                 throw new ApiException(400, "Missing required parameter 'attributsets' when calling PostAttributeSetTypes");
 
-            var path_ = "/v1/attributesettypes";
+            var path = "/v1/attributesettypes";
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -137,7 +137,7 @@ namespace Norlario.Pim.ApiClient
             if (attributsets != null) postBody = Configuration.ApiClient.Serialize(attributsets); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -163,7 +163,7 @@ namespace Norlario.Pim.ApiClient
             if (structureElementId == default(Guid))
                 throw new ApiException(400, "Missing required parameter 'structureElementId' when calling GetAttributeSetsByStructureElement");
 
-            var path_ = string.Format("/v1/attributesets/{0}", structureElementId);
+            var path = string.Format("/v1/attributesets/{0}", structureElementId);
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -181,7 +181,7 @@ namespace Norlario.Pim.ApiClient
             string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -214,7 +214,7 @@ namespace Norlario.Pim.ApiClient
             if (applyAttributesToSets == null)
                 throw new ApiException(400, "Missing required parameter 'applyAttributesToSets' when calling PostAttributeSetsByStructureElement");
 
-            var path_ = string.Format("/v1/attributesets/{0}", structureElementId);
+            var path = string.Format("/v1/attributesets/{0}", structureElementId);
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -234,7 +234,7 @@ namespace Norlario.Pim.ApiClient
             if (applyAttributesToSets != null) postBody = Configuration.ApiClient.Serialize(applyAttributesToSets); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -263,7 +263,7 @@ namespace Norlario.Pim.ApiClient
             if (structureElementId == default(Guid))
                 throw new ApiException(400, "Missing required parameter 'structureElementId' when calling GetAttributeSetNodesByStructureElement");
 
-            var path_ = string.Format("/v1/attributesets/{0}/nodes", structureElementId);
+            var path = string.Format("/v1/attributesets/{0}/nodes", structureElementId);
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -281,7 +281,7 @@ namespace Norlario.Pim.ApiClient
             string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // make the HTTP request
-            var response = (RestResponse)await Configuration.ApiClient.CallApiAsync(path_,
+            var response = (RestResponse)await Configuration.ApiClient.CallApiAsync(path,
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -314,7 +314,7 @@ namespace Norlario.Pim.ApiClient
             if (applyAttributesToSets == null)
                 throw new ApiException(400, "Missing required parameter 'applyAttributesToSets' when calling PostAttributeSetNodesByStructureElement");
 
-            var path_ = string.Format("/v1/attributesets/{0}/nodes", structureElementId);
+            var path = string.Format("/v1/attributesets/{0}/nodes", structureElementId);
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -334,7 +334,7 @@ namespace Norlario.Pim.ApiClient
             if (applyAttributesToSets != null) postBody = Configuration.ApiClient.Serialize(applyAttributesToSets); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -361,7 +361,7 @@ namespace Norlario.Pim.ApiClient
             if (attributeSetId == default(Guid))
                 throw new ApiException(400, "Missing required parameter 'attributeSetId' when calling GetDesignationsByAttributeSetId");
 
-            var path_ = string.Format("/v1/attributset/{0}/designations", attributeSetId);
+            var path = string.Format("/v1/attributset/{0}/designations", attributeSetId);
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
@@ -379,7 +379,7 @@ namespace Norlario.Pim.ApiClient
             string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // make the HTTP request
-            var response = (RestResponse)await Configuration.ApiClient.CallApiAsync(path_,
+            var response = (RestResponse)await Configuration.ApiClient.CallApiAsync(path,
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 

@@ -40,8 +40,8 @@ namespace Norlario.Pim.ApiClient
 
                 if (ExceptionFactory != null)
             {
-                Exception _ = ExceptionFactory("ResumeBackgroundServices", localVarResponse);
-                if (_ != null) throw _;
+                Exception exception = ExceptionFactory("ResumeBackgroundServices", localVarResponse);
+                if (exception != null) throw exception;
             }
             Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<string> data = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<string>) Configuration.ApiClient.Deserialize(localVarResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope<string>));
             return new Norlario.Pim.ApiClient.Common.ApiResponse<string>(localVarResponse.StatusCode, localVarResponse.Headers.ToHeaderDictionary(), data.Data, data.NextPage, data.MaxDataCount) { Message = data.Message };

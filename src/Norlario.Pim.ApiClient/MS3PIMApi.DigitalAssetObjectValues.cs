@@ -34,7 +34,7 @@ namespace Norlario.Pim.ApiClient
             if (objectGuids == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'objectGuids' when calling GetDigitalAssetObjectsValues");
 
-            var path_ = "/v1/digitalasset/objects/values";
+            var path = "/v1/digitalasset/objects/values";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -49,10 +49,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -62,7 +62,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -91,7 +91,7 @@ namespace Norlario.Pim.ApiClient
             if (dataPoolObjectValueReferences == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'dataPoolObjectValueReferences' when calling DeleteDigitalAssetObjectValues");
 
-            var path_ = "/v1/digitalasset/objects/values";
+            var path = "/v1/digitalasset/objects/values";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -106,10 +106,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -117,7 +117,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -150,7 +150,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'objects' when calling PostDigitalAssetObjectAttributset");
 
-            var path_ = string.Format("/v1/digitalasset/{0}/objects/attributset", digitalassetId);
+            var path = string.Format("/v1/digitalasset/{0}/objects/attributset", digitalassetId);
 
 
             var pathParams = new Dictionary<String, String>();
@@ -165,10 +165,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -176,7 +176,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -203,7 +203,7 @@ namespace Norlario.Pim.ApiClient
         {
             
 
-            var path_ = "/v1/digitalasset/attributesetdefgroups";
+            var path = "/v1/digitalasset/attributesetdefgroups";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -218,10 +218,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -230,7 +230,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -259,7 +259,7 @@ namespace Norlario.Pim.ApiClient
             if (attributeSetDefGroups == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'attributeSetDefGroups' when calling PostDigitalAssetAttributeSetDefGroups");
 
-            var path_ = "/v1/digitalasset/attributesetdefgroups";
+            var path = "/v1/digitalasset/attributesetdefgroups";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -274,10 +274,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -285,7 +285,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -320,7 +320,7 @@ namespace Norlario.Pim.ApiClient
             if (structureElementId == default(Guid))
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'structureElementId' when calling GetDigitalAssetObjectsByStructureElement");
 
-            var path_ = string.Format("/v1/digitalasset/{0}/structureelement/{1}/objects", digitalassetId, structureElementId);
+            var path = string.Format("/v1/digitalasset/{0}/structureelement/{1}/objects", digitalassetId, structureElementId);
 
 
             var pathParams = new Dictionary<String, String>();
@@ -335,10 +335,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -347,7 +347,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -376,7 +376,7 @@ namespace Norlario.Pim.ApiClient
             if (filterObjectNodes == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'filterObjectNodes' when calling SearchDigitalAssetObjects");
 
-            var path_ = "/v1/digitalasset/objects";
+            var path = "/v1/digitalasset/objects";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -391,10 +391,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -402,7 +402,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 
@@ -428,7 +428,7 @@ namespace Norlario.Pim.ApiClient
         {
             
 
-            var path_ = "/v1/digitalasset/objects";
+            var path = "/v1/digitalasset/objects";
 
 
             var pathParams = new Dictionary<String, String>();
@@ -443,10 +443,10 @@ namespace Norlario.Pim.ApiClient
             String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] http_headerAccepts = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                   "application/json"
                 };
-            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(http_headerAccepts);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
             if (httpHeaderAccept != null)
                 headerParams.Add("Accept", httpHeaderAccept);
 
@@ -454,7 +454,7 @@ namespace Norlario.Pim.ApiClient
 
             
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
                 httpContentType);
 

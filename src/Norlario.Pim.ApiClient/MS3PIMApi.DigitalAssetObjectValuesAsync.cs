@@ -20,7 +20,7 @@ namespace Norlario.Pim.ApiClient {
 			if (objectGuids == null)
 				throw new Common.ApiException(400, "Missing required parameter 'objectGuids' when calling GetDigitalAssetObjectsValues");
 
-			var path_ = "/v1/digitalasset/objects/values";
+			var path = "/v1/digitalasset/objects/values";
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -31,16 +31,16 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 			if (objectGuids != null) postBody = Configuration.ApiClient.Serialize(objectGuids); // http body (model) parameter
 
 			if (structureElementName != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("structureElementName", Configuration.ApiClient.ParameterToString(structureElementName))); // query parameter
@@ -48,8 +48,8 @@ namespace Norlario.Pim.ApiClient {
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -57,10 +57,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>));
+			var result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataPoolObjectValue>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataPoolObjectValue>>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <exception cref="Common.ApiException">Thrown when fails to make API call</exception>
@@ -71,7 +71,7 @@ namespace Norlario.Pim.ApiClient {
 			if (dataPoolObjectValueReferences == null)
 				throw new Common.ApiException(400, "Missing required parameter 'dataPoolObjectValueReferences' when calling DeleteDigitalAssetObjectValues");
 
-			var path_ = "/v1/digitalasset/objects/values";
+			var path = "/v1/digitalasset/objects/values";
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -82,22 +82,22 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 			if (dataPoolObjectValueReferences != null) postBody = Configuration.ApiClient.Serialize(dataPoolObjectValueReferences); // http body (model) parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -105,10 +105,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
+			var result = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <exception cref="Common.ApiException">Thrown when fails to make API call</exception>
@@ -122,7 +122,7 @@ namespace Norlario.Pim.ApiClient {
 			if (objects == null)
 				throw new Common.ApiException(400, "Missing required parameter 'objects' when calling PostDigitalAssetObjectAttributset");
 
-			var path_ = string.Format("/v1/digitalasset/{0}/objects/attributset", digitalassetId);
+			var path = string.Format("/v1/digitalasset/{0}/objects/attributset", digitalassetId);
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -133,22 +133,22 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 			if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -156,10 +156,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
+			var result = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Norlario.Pim.ApiClient {
 		/// <returns>Task of ApiResponse (List&lt;AttributeSetDefGroups&gt;)</returns>
 		public async System.Threading.Tasks.Task<Common.ApiResponse<System.Collections.Generic.List<Model.AttributeSetDefGroups>>> GetDigitalAssetAttributeSetDefGroupsAsync(System.Guid structureElementId = default(System.Guid), int? nextPageOffset = default(int?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
 		{
-			var path_ = "/v1/digitalasset/attributesetdefgroups";
+			var path = "/v1/digitalasset/attributesetdefgroups";
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -182,24 +182,24 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 
 			queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
 			if (nextPageOffset!= null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -207,10 +207,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>));
+			var result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.AttributeSetDefGroups>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.AttributeSetDefGroups>>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <exception cref="Common.ApiException">Thrown when fails to make API call</exception>
@@ -221,7 +221,7 @@ namespace Norlario.Pim.ApiClient {
 			if (attributeSetDefGroups == null)
 				throw new Common.ApiException(400, "Missing required parameter 'attributeSetDefGroups' when calling PostDigitalAssetAttributeSetDefGroups");
 
-			var path_ = "/v1/digitalasset/attributesetdefgroups";
+			var path = "/v1/digitalasset/attributesetdefgroups";
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -232,22 +232,22 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 			if (attributeSetDefGroups != null) postBody = Configuration.ApiClient.Serialize(attributeSetDefGroups); // http body (model) parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -255,10 +255,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
+			var result = (Common.ApiMessageEnvelope<Model.Statistic>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<Model.Statistic>));
 			return new Common.ApiResponse<Model.Statistic>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <exception cref="Common.ApiException">Thrown when fails to make API call</exception>
@@ -274,7 +274,7 @@ namespace Norlario.Pim.ApiClient {
 			if (structureElementId == default(System.Guid))
 				throw new Common.ApiException(400, "Missing required parameter 'structureElementId' when calling GetDigitalAssetObjectsByStructureElement");
 
-			var path_ = string.Format("/v1/digitalasset/{0}/structureelement/{1}/objects", digitalassetId, structureElementId);
+			var path = string.Format("/v1/digitalasset/{0}/structureelement/{1}/objects", digitalassetId, structureElementId);
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -285,24 +285,24 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 
 			if (keys != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("keys", Configuration.ApiClient.ParameterToString(keys))); // query parameter
 			if (nextPageOffset!= null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -310,10 +310,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
+			var result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataObject>>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <exception cref="Common.ApiException">Thrown when fails to make API call</exception>
@@ -324,7 +324,7 @@ namespace Norlario.Pim.ApiClient {
 			if (filterObjectNodes == null)
 				throw new Common.ApiException(400, "Missing required parameter 'filterObjectNodes' when calling SearchDigitalAssetObjects");
 
-			var path_ = "/v1/digitalasset/objects";
+			var path = "/v1/digitalasset/objects";
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -335,22 +335,22 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 			if (filterObjectNodes != null) postBody = Configuration.ApiClient.Serialize(filterObjectNodes); // http body (model) parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null)
 			{
@@ -358,10 +358,10 @@ namespace Norlario.Pim.ApiClient {
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
+			var result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.DataObject>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.DataObject>>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 		/// <summary>
@@ -372,7 +372,7 @@ namespace Norlario.Pim.ApiClient {
 		/// <returns>Task of ApiResponse (List&lt;ObjectNode&gt;)</returns>
 		public async System.Threading.Tasks.Task<Common.ApiResponse<System.Collections.Generic.List<Model.ObjectNode>>> GetDigitalAssetObjectInfosAsync(string fromDate = "", System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
 		{
-			var path_ = "/v1/digitalasset/objects";
+			var path = "/v1/digitalasset/objects";
 
 			var pathParams = new System.Collections.Generic.Dictionary<string, string>();
 			var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -383,33 +383,33 @@ namespace Norlario.Pim.ApiClient {
 			object postBody = null;
 
 
-			var _contentTypes = new string[0];
-			var _contentType = Configuration.ApiClient.SelectHeaderContentType(_contentTypes);
+			var contentTypes = new string[0];
+			var contentType = Configuration.ApiClient.SelectHeaderContentType(contentTypes);
 
 			// to determine the Accept header
-			var _accepts = new string[] {
+			var accepts = new string[] {
 				"application/json"
 			};
-			var _accept = Configuration.ApiClient.SelectHeaderAccept(_accepts);
-			if (_accept != null)
-				headerParams.Add("Accept", _accept);
+			var accept = Configuration.ApiClient.SelectHeaderAccept(accepts);
+			if (accept != null)
+				headerParams.Add("Accept", accept);
 
 			if (fromDate != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
 
 			// make the HTTP request
 			RestSharp.RestResponse response = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(
-				path_, RestSharp.Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
-				pathParams, _contentType, cancellationToken);
+				path, RestSharp.Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
+				pathParams, contentType, cancellationToken);
 			
 			if (ExceptionFactory != null) {
 				System.Exception exception = ExceptionFactory("GetDigitalAssetObjectInfos", response);
 				if (exception != null) throw exception;
 			}
 
-			var result_ = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>));
+			var result = (Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>) Configuration.ApiClient.Deserialize(response, typeof(Common.ApiMessageEnvelope<System.Collections.Generic.List<Model.ObjectNode>>));
 			return new Common.ApiResponse<System.Collections.Generic.List<Model.ObjectNode>>(response.StatusCode,
 			  response.Headers.ToHeaderDictionary(),
-			  result_.Data, result_.NextPage, result_.MaxDataCount) { Message = result_.Message };
+			  result.Data, result.NextPage, result.MaxDataCount) { Message = result.Message };
         }
 
 	}

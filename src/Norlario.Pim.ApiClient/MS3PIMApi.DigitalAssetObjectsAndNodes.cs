@@ -59,12 +59,12 @@ namespace Norlario.Pim.ApiClient {
                 if (exception != null) throw exception;
             }
 
-            ApiMessageEnvelope<List<DataObject>> e = (ApiMessageEnvelope<List<DataObject>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
+            ApiMessageEnvelope<List<DataObject>> envelope = (ApiMessageEnvelope<List<DataObject>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
 			
 
             return new ApiResponse<List<DataObject>>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
             
         }
 
@@ -125,12 +125,12 @@ namespace Norlario.Pim.ApiClient {
             }
             
             
-            ApiMessageEnvelope<Statistic> e = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
+            ApiMessageEnvelope<Statistic> envelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
                             
             
         }
@@ -188,12 +188,12 @@ namespace Norlario.Pim.ApiClient {
             }
             
             
-            ApiMessageEnvelope<Statistic> e = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
+            ApiMessageEnvelope<Statistic> envelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
         }
 
         /// <summary>
@@ -244,12 +244,12 @@ namespace Norlario.Pim.ApiClient {
             }
             
             
-            ApiMessageEnvelope<Statistic> e = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
+            ApiMessageEnvelope<Statistic> envelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
         }        
                 
         /// <summary>
@@ -306,12 +306,12 @@ namespace Norlario.Pim.ApiClient {
             }
            
             
-            ApiMessageEnvelope<List<TreeNode>> e = (ApiMessageEnvelope<List<TreeNode>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<TreeNode>>));
+            ApiMessageEnvelope<List<TreeNode>> envelope = (ApiMessageEnvelope<List<TreeNode>>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<TreeNode>>));
 
 			
 
             return new ApiResponse<List<TreeNode>>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
             
         }
         
@@ -369,12 +369,12 @@ namespace Norlario.Pim.ApiClient {
             }
             
             
-            ApiMessageEnvelope<Statistic> e = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
+            ApiMessageEnvelope<Statistic> envelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
                             
             
         }
@@ -427,12 +427,12 @@ namespace Norlario.Pim.ApiClient {
             }
             
             
-            ApiMessageEnvelope<Statistic> e = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
+            ApiMessageEnvelope<Statistic> envelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
                             
             
         }
@@ -489,12 +489,12 @@ namespace Norlario.Pim.ApiClient {
             }
             
             
-            ApiMessageEnvelope<Statistic> e = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
+            ApiMessageEnvelope<Statistic> envelope = (ApiMessageEnvelope<Statistic>)Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
 			
 
             return new ApiResponse<Statistic>(response.StatusCode,
-                response.Headers.ToHeaderDictionary(),e.Data, e.NextPage, e.MaxDataCount ){Message = e.Message};
+                response.Headers.ToHeaderDictionary(),envelope.Data, envelope.NextPage, envelope.MaxDataCount ){Message = envelope.Message};
         }
     }
 }

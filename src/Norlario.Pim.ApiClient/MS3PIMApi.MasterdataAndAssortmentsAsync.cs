@@ -30,28 +30,28 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'objects' when calling PostMasterdataObjects");
 
-            var _path = string.Format("/v1/masterdata/{0}/objects", masterdataId);
+            var path = string.Format("/v1/masterdata/{0}/objects", masterdataId);
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             if (objects != null)
-                _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
+                postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             if (ignoreMissingAttributes != null)
                 queryParams.Add(new KeyValuePair<String, String>("ignoreMissingAttributes", Configuration.ApiClient.ParameterToString(ignoreMissingAttributes))); // query parameter
@@ -62,16 +62,16 @@ namespace Norlario.Pim.ApiClient {
                 queryParams.Add(new KeyValuePair<String, String>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
             if (resolveTextconserve != null)
                 queryParams.Add(new KeyValuePair<String, String>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("PostMasterdataObjects", _response);
+                Exception exception = ExceptionFactory("PostMasterdataObjects", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
+            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -90,38 +90,38 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'objects' when calling DeleteMasterdataObjects");
 
-            var _path = string.Format("/v1/masterdata/{0}/objects", masterdataId);
+            var path = string.Format("/v1/masterdata/{0}/objects", masterdataId);
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             if (objects != null)
-                _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Delete, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+                postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Delete, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("DeleteMasterdataObjects", _response);
+                Exception exception = ExceptionFactory("DeleteMasterdataObjects", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
+            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -142,40 +142,40 @@ namespace Norlario.Pim.ApiClient {
             if (structureElementId == default(Guid))
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'structureElementId' when calling GetMasterdataObjectsByStructureElement");
 
-            var _path = string.Format("/v1/masterdata/{0}/structureelement/{1}/objects", masterdataId, structureElementId);
+            var path = string.Format("/v1/masterdata/{0}/structureelement/{1}/objects", masterdataId, structureElementId);
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             if (keys != null)
                 queryParams.Add(new KeyValuePair<String, String>("keys", Configuration.ApiClient.ParameterToString(keys))); // query parameter
             if (nextPageOffset != null)
                 queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("GetMasterdataObjectsByStructureElement", _response);
+                Exception exception = ExceptionFactory("GetMasterdataObjectsByStructureElement", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<List<DataObject>>));
+            var envelope = (ApiMessageEnvelope<List<DataObject>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<DataObject>>));
 
-            return new ApiResponse<List<DataObject>>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<DataObject>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -198,38 +198,38 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'objects' when calling AssignMasterdataToAssortment");
 
-            var _path = string.Format("/v1/masterdata/{0}/assign/{1}", masterdataId, assortmentId);
+            var path = string.Format("/v1/masterdata/{0}/assign/{1}", masterdataId, assortmentId);
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             if (objects != null)
-                _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+                postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("AssignMasterdataToAssortment", _response);
+                Exception exception = ExceptionFactory("AssignMasterdataToAssortment", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
+            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -242,39 +242,39 @@ namespace Norlario.Pim.ApiClient {
         /// <returns><see cref="Norlario.Pim.ApiClient.Common.ApiResponse{List{AttributeSetDefGroups}}"/></returns>
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<List<AttributeSetDefGroups>>> GetMasterdataAttributeSetDefGroupsAsync (Guid structureElementId = default(Guid), int? nextPageOffset = default(int?), CancellationToken cancellationToken = default(CancellationToken)) {
 
-            var _path = "/v1/masterdata/attributesetdefgroups";
+            var path = "/v1/masterdata/attributesetdefgroups";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             queryParams.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
             if (nextPageOffset != null)
                 queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("GetMasterdataAttributeSetDefGroups", _response);
+                Exception exception = ExceptionFactory("GetMasterdataAttributeSetDefGroups", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<List<AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<List<AttributeSetDefGroups>>));
+            var envelope = (ApiMessageEnvelope<List<AttributeSetDefGroups>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<AttributeSetDefGroups>>));
 
-            return new ApiResponse<List<AttributeSetDefGroups>>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<AttributeSetDefGroups>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -289,38 +289,38 @@ namespace Norlario.Pim.ApiClient {
             if (attributeSetDefGroups == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'attributeSetDefGroups' when calling PostMasterdataAttributeSetDefGroups");
 
-            var _path = "/v1/masterdata/attributesetdefgroups";
+            var path = "/v1/masterdata/attributesetdefgroups";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             if (attributeSetDefGroups != null)
-                _postBody = Configuration.ApiClient.Serialize(attributeSetDefGroups); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+                postBody = Configuration.ApiClient.Serialize(attributeSetDefGroups); // http body (model) parameter
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("PostMasterdataAttributeSetDefGroups", _response);
+                Exception exception = ExceptionFactory("PostMasterdataAttributeSetDefGroups", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
+            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -331,36 +331,36 @@ namespace Norlario.Pim.ApiClient {
         /// <returns><see cref="Norlario.Pim.ApiClient.Common.ApiResponse{List{Assortment}}"/></returns>
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<List<Assortment>>> GetAssortmentsAsync (CancellationToken cancellationToken = default(CancellationToken)) {
 
-            var _path = "/v1/assortments";
+            var path = "/v1/assortments";
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Get, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("GetAssortments", _response);
+                Exception exception = ExceptionFactory("GetAssortments", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<List<Assortment>>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<List<Assortment>>));
+            var envelope = (ApiMessageEnvelope<List<Assortment>>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<List<Assortment>>));
 
-            return new ApiResponse<List<Assortment>>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<List<Assortment>>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
         /// <summary>
@@ -379,38 +379,38 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'objects' when calling PostAssortmentObjectAttributset");
 
-            var _path = string.Format("/v1/assortment/{0}/objects/attributset", assortmentId);
+            var path = string.Format("/v1/assortment/{0}/objects/attributset", assortmentId);
 
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
-            var _headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
-            var _formParams = new Dictionary<String, String>();
-            var _fileParams = new Dictionary<String, FileParameter>();
-            Object _postBody = null;
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
             // to determine the Content-Type header
-            String[] _httpContentTypes = new String[] {};
-            String _httpContentType = Configuration.ApiClient.SelectHeaderContentType(_httpContentTypes);
+            String[] httpContentTypes = new String[] {};
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
             // to determine the Accept header
-            String[] _httpHeaderAccepts = new String[] { "application/json" };
-            String _httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(_httpHeaderAccepts);
-            if (_httpHeaderAccept != null) {
-                _headerParams.Add("Accept", _httpHeaderAccept);
+            String[] httpHeaderAccepts = new String[] { "application/json" };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null) {
+                headerParams.Add("Accept", httpHeaderAccept);
             }
 
             if (objects != null)
-                _postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
-            var _response = (RestResponse) await Configuration.ApiClient.CallApiAsync(_path, Method.Post, queryParams, _postBody, _headerParams, _formParams, _fileParams, pathParams, _httpContentType, cancellationToken);
+                postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null) {
-                Exception exception = ExceptionFactory("PostAssortmentObjectAttributset", _response);
+                Exception exception = ExceptionFactory("PostAssortmentObjectAttributset", response);
                 if (exception != null) throw exception;
             }
 
-            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(_response, typeof(ApiMessageEnvelope<Statistic>));
+            var envelope = (ApiMessageEnvelope<Statistic>) Configuration.ApiClient.Deserialize(response, typeof(ApiMessageEnvelope<Statistic>));
 
-            return new ApiResponse<Statistic>(_response.StatusCode, _response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
+            return new ApiResponse<Statistic>(response.StatusCode, response.Headers.ToHeaderDictionary(), envelope.Data, envelope.NextPage, envelope.MaxDataCount) { Message = envelope.Message };
         }
 
     }

@@ -19,7 +19,7 @@ namespace Norlario.Pim.ApiClient {
             if (runParameter == null)
                 throw new ApiException(400, "Missing required parameter 'runParameter' when calling PostModuleRun");
 
-            var path_ = "/v1/module/run";
+            var path = "/v1/module/run";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -44,7 +44,7 @@ namespace Norlario.Pim.ApiClient {
             if (runParameter != null) postBody = Configuration.ApiClient.Serialize(runParameter); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -75,7 +75,7 @@ namespace Norlario.Pim.ApiClient {
             if (stopParameter == null)
                 throw new ApiException(400, "Missing required parameter 'stopParameter' when calling PostModuleStop");
 
-            var path_ = "/v1/module/stop";
+            var path = "/v1/module/stop";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -100,7 +100,7 @@ namespace Norlario.Pim.ApiClient {
             if (stopParameter != null) postBody = Configuration.ApiClient.Serialize(stopParameter); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -130,7 +130,7 @@ namespace Norlario.Pim.ApiClient {
             if (sessionid == 0)
                 throw new ApiException(400, "Missing required parameter 'sessionid' when calling GetPimModuleLogs");
 
-            var path_ = String.Format("/v1/module/{0}/logs", sessionid);
+            var path = String.Format("/v1/module/{0}/logs", sessionid);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -157,7 +157,7 @@ namespace Norlario.Pim.ApiClient {
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
             if (ExceptionFactory != null) {
@@ -189,7 +189,7 @@ namespace Norlario.Pim.ApiClient {
             if (logs == null)
                 throw new ApiException(400, "Missing required parameter 'logs' when calling PostPimModuleLogs");
 
-            var path_ = String.Format("/v1/module/{0}/logs", sessionid);
+            var path = String.Format("/v1/module/{0}/logs", sessionid);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -214,7 +214,7 @@ namespace Norlario.Pim.ApiClient {
             if (logs != null) postBody = Configuration.ApiClient.Serialize(logs); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -247,7 +247,7 @@ namespace Norlario.Pim.ApiClient {
             if (progress == null)
                 throw new ApiException(400, "Missing required parameter 'progress' when calling PostPimModuleProgress");
 
-            var path_ = String.Format("/v1/module/{0}/progress", sessionId);
+            var path = String.Format("/v1/module/{0}/progress", sessionId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -272,7 +272,7 @@ namespace Norlario.Pim.ApiClient {
             if (progress != null) postBody = Configuration.ApiClient.Serialize(progress); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -297,7 +297,7 @@ namespace Norlario.Pim.ApiClient {
             if (jobDefiniton == null)
                 throw new ApiException(400, "Missing required parameter 'jobDefiniton' when calling PostModuleExportPublishXML");
 
-            var path_ = "/v1/modules/exportpublishxml";
+            var path = "/v1/modules/exportpublishxml";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -322,7 +322,7 @@ namespace Norlario.Pim.ApiClient {
             if (jobDefiniton != null) postBody = Configuration.ApiClient.Serialize(jobDefiniton); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -348,7 +348,7 @@ namespace Norlario.Pim.ApiClient {
         /// <returns>ApiResponse of ClassificationInfo</returns>
         public ApiResponse<List<ClassificationInfo>> IndexClassificationSystemData() {
 
-            var path_ = "/v1/classification/systems/index";
+            var path = "/v1/classification/systems/index";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -371,7 +371,7 @@ namespace Norlario.Pim.ApiClient {
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -394,7 +394,7 @@ namespace Norlario.Pim.ApiClient {
         /// <exception cref="Norlario.Pim.ApiClient.Common.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of List<ClassificationInfo></returns>
         public ApiResponse<List<ClassificationInfo>> GetClassifcationSystemData(bool? onlyUsable = null) {
-            var path_ = "/v1/classification/systems";
+            var path = "/v1/classification/systems";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -421,7 +421,7 @@ namespace Norlario.Pim.ApiClient {
                 headerParams.Add("Accept", httpHeaderAccept);
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -449,7 +449,7 @@ namespace Norlario.Pim.ApiClient {
             if (searchTerm == null)
                 throw new ApiException(400, "Missing required parameter 'searchTerm' when calling SearchClassificationClass");
 
-            var path_ = "/v1/classification/class/search";
+            var path = "/v1/classification/class/search";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -474,7 +474,7 @@ namespace Norlario.Pim.ApiClient {
             if (searchTerm != null) postBody = Configuration.ApiClient.Serialize(searchTerm); // http body (model) parameter
 
             // make the HTTP request
-            var response = (RestResponse) Configuration.ApiClient.CallApi(path_,
+            var response = (RestResponse) Configuration.ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 

@@ -29,8 +29,8 @@ namespace Norlario.Pim.ApiClient
             if (sessionid == 0)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'sessionid' when calling GetPimModuleLogs");
             
-            var path_ = "/v1/module/{sessionid}/logs";
-            path_ = path_.Replace("{sessionid}", string.Format("{0}", sessionid));
+            var path = "/v1/module/{sessionid}/logs";
+            path = path.Replace("{sessionid}", string.Format("{0}", sessionid));
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -42,7 +42,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -53,15 +53,15 @@ namespace Norlario.Pim.ApiClient
             if (fromDate != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("fromDate", Configuration.ApiClient.ParameterToString(fromDate))); // query parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("GetPimModuleLogs", apiResponse_);
+                Exception exception = ExceptionFactory("GetPimModuleLogs", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog> >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog> >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog> >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog> >));
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.PimModuleLog>>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -81,8 +81,8 @@ namespace Norlario.Pim.ApiClient
             if (logs == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'logs' when calling PostPimModuleLogs");
             
-            var path_ = "/v1/module/{sessionid}/logs";
-            path_ = path_.Replace("{sessionid}", string.Format("{0}", sessionid));
+            var path = "/v1/module/{sessionid}/logs";
+            path = path.Replace("{sessionid}", string.Format("{0}", sessionid));
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -94,7 +94,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -105,15 +105,15 @@ namespace Norlario.Pim.ApiClient
             if (logs != null) postBody = Configuration.ApiClient.Serialize(logs); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("PostPimModuleLogs", apiResponse_);
+                Exception exception = ExceptionFactory("PostPimModuleLogs", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < Norlario.Pim.ApiClient.Model.PimModuleSession >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < Norlario.Pim.ApiClient.Model.PimModuleSession >));
-            return new ApiResponse<Norlario.Pim.ApiClient.Model.PimModuleSession>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < Norlario.Pim.ApiClient.Model.PimModuleSession >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < Norlario.Pim.ApiClient.Model.PimModuleSession >));
+            return new ApiResponse<Norlario.Pim.ApiClient.Model.PimModuleSession>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -133,8 +133,8 @@ namespace Norlario.Pim.ApiClient
             if (progress == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'progress' when calling PostPimModuleProgress");
             
-            var path_ = "/v1/module/{sessionId}/progress";
-            path_ = path_.Replace("{sessionId}", string.Format("{0}", sessionId));
+            var path = "/v1/module/{sessionId}/progress";
+            path = path.Replace("{sessionId}", string.Format("{0}", sessionId));
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -146,7 +146,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -157,15 +157,15 @@ namespace Norlario.Pim.ApiClient
             if (progress != null) postBody = Configuration.ApiClient.Serialize(progress); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("PostPimModuleProgress", apiResponse_);
+                Exception exception = ExceptionFactory("PostPimModuleProgress", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >));
-            return new ApiResponse<bool>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >));
+            return new ApiResponse<bool>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace Norlario.Pim.ApiClient
             if (jobDefiniton == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'jobDefiniton' when calling PostModuleExportPublishXML");
             
-            var path_ = "/v1/modules/exportpublishxml";
+            var path = "/v1/modules/exportpublishxml";
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -193,7 +193,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -204,15 +204,15 @@ namespace Norlario.Pim.ApiClient
             if (jobDefiniton != null) postBody = Configuration.ApiClient.Serialize(jobDefiniton); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("PostModuleExportPublishXML", apiResponse_);
+                Exception exception = ExceptionFactory("PostModuleExportPublishXML", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >));
-            return new ApiResponse<bool>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < bool >));
+            return new ApiResponse<bool>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -224,7 +224,7 @@ namespace Norlario.Pim.ApiClient
         /// <returns>Returns the status of the index operation </returns>
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>> IndexClassificationSystemDataAsync(CancellationToken cancellationToken = default){
             
-            var path_ = "/v1/classification/systems/index";
+            var path = "/v1/classification/systems/index";
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -236,7 +236,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -246,15 +246,15 @@ namespace Norlario.Pim.ApiClient
                 headerParams.Add("Accept", httpHeaderAccept_);
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("IndexClassificationSystemData", apiResponse_);
+                Exception exception = ExceptionFactory("IndexClassificationSystemData", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >));
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -267,7 +267,7 @@ namespace Norlario.Pim.ApiClient
         /// <returns>Collection of available classification systems </returns>
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>> GetClassifcationSystemDataAsync(bool? onlyUsable = default, CancellationToken cancellationToken = default){
             
-            var path_ = "/v1/classification/systems";
+            var path = "/v1/classification/systems";
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -279,7 +279,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -290,15 +290,15 @@ namespace Norlario.Pim.ApiClient
             if (onlyUsable != null) queryParams.Add(new System.Collections.Generic.KeyValuePair<string, string>("onlyUsable", Configuration.ApiClient.ParameterToString(onlyUsable))); // query parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("GetClassifcationSystemData", apiResponse_);
+                Exception exception = ExceptionFactory("GetClassifcationSystemData", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationInfo > >));
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationInfo>>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -314,7 +314,7 @@ namespace Norlario.Pim.ApiClient
             if (searchTerm == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'searchTerm' when calling SearchClassificationClass");
             
-            var path_ = "/v1/classification/class/search";
+            var path = "/v1/classification/class/search";
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -326,7 +326,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -337,15 +337,15 @@ namespace Norlario.Pim.ApiClient
             if (searchTerm != null) postBody = Configuration.ApiClient.Serialize(searchTerm); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("SearchClassificationClass", apiResponse_);
+                Exception exception = ExceptionFactory("SearchClassificationClass", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClass > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClass > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClass>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClass > >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClass > >));
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClass>>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -361,7 +361,7 @@ namespace Norlario.Pim.ApiClient
             if (searchTerm == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'searchTerm' when calling GetClassificationClassFeatures");
             
-            var path_ = "/v1/classification/class/features";
+            var path = "/v1/classification/class/features";
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -373,7 +373,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -384,15 +384,15 @@ namespace Norlario.Pim.ApiClient
             if (searchTerm != null) postBody = Configuration.ApiClient.Serialize(searchTerm); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("GetClassificationClassFeatures", apiResponse_);
+                Exception exception = ExceptionFactory("GetClassificationClassFeatures", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClassFeature > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClassFeature > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClassFeature>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClassFeature > >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.ClassificationClassFeature > >));
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.ClassificationClassFeature>>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
         /// <summary>
@@ -412,8 +412,8 @@ namespace Norlario.Pim.ApiClient
             if (listOfLassificationClass == null)
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'listOfLassificationClass' when calling PostClassificationClassAttributeSet");
             
-            var path_ = "/v1/classification/class/{structureElementId}/attributeset";
-            path_ = path_.Replace("{structureElementId}", string.Format("{0}", structureElementId));
+            var path = "/v1/classification/class/{structureElementId}/attributeset";
+            path = path.Replace("{structureElementId}", string.Format("{0}", structureElementId));
             
             var pathParams = new System.Collections.Generic.Dictionary<string, string>();
             var queryParams = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
@@ -425,7 +425,7 @@ namespace Norlario.Pim.ApiClient
 
             string[] httpContentTypes_ = new string[] {
             };
-            string httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            string httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
             // to determine the Accept header
             string[] httpHeaderAccepts_ = new string[] {
                 "application/json"
@@ -436,15 +436,15 @@ namespace Norlario.Pim.ApiClient
             if (listOfLassificationClass != null) postBody = Configuration.ApiClient.Serialize(listOfLassificationClass); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse apiResponse_ = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType_, cancellationToken);
+            RestResponse apiResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("PostClassificationClassAttributeSet", apiResponse_);
+                Exception exception = ExceptionFactory("PostClassificationClassAttributeSet", apiResponse);
                 if (exception != null) throw exception;
             }
-            var result_ = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.Attributeset > >)Configuration.ApiClient.Deserialize(apiResponse_, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.Attributeset > >));
-            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.Attributeset>>(apiResponse_.StatusCode,apiResponse_.Headers.ToHeaderDictionary(), result_.Data, result_.NextPage, result_.MaxDataCount){Message = result_.Message};
+            var result = (Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.Attributeset > >)Configuration.ApiClient.Deserialize(apiResponse, typeof(Norlario.Pim.ApiClient.Common.ApiMessageEnvelope < System.Collections.Generic.List < Norlario.Pim.ApiClient.Model.Attributeset > >));
+            return new ApiResponse<System.Collections.Generic.List<Norlario.Pim.ApiClient.Model.Attributeset>>(apiResponse.StatusCode,apiResponse.Headers.ToHeaderDictionary(), result.Data, result.NextPage, result.MaxDataCount){Message = result.Message};
 
         }
     }

@@ -15,7 +15,7 @@ namespace Norlario.Pim.ApiClient
             if (filter == null)
                 throw new ApiException(400, "Missing required parameter 'filter' when calling SearchPublicationObjectsWithFilter");
 
-            var path_ = "/v1/publication/objects/filter";
+            var path = "/v1/publication/objects/filter";
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -44,7 +44,7 @@ namespace Norlario.Pim.ApiClient
                 queryParams.Add(new KeyValuePair<string, string>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -70,7 +70,7 @@ namespace Norlario.Pim.ApiClient
             if (publicationId == (default(Guid)))
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationObjects");
 
-            var path_ = string.Format("/v1/publication/{0}/objects", publicationId);
+            var path = string.Format("/v1/publication/{0}/objects", publicationId);
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -93,7 +93,7 @@ namespace Norlario.Pim.ApiClient
             if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -123,7 +123,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationObjects");
 
-            var path_ = string.Format("/v1/publication/{0}/objects", publicationId);
+            var path = string.Format("/v1/publication/{0}/objects", publicationId);
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -155,7 +155,7 @@ namespace Norlario.Pim.ApiClient
                 queryParams.Add(new KeyValuePair<string, string>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -185,7 +185,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationObjects");
 
-            var path_ = string.Format("/v1/publication/{0}/objects", publicationId);
+            var path = string.Format("/v1/publication/{0}/objects", publicationId);
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -208,7 +208,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -234,7 +234,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationNodes");
 
-            var path_ = "/v1/publication/nodes";
+            var path = "/v1/publication/nodes";
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -257,7 +257,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -283,7 +283,7 @@ namespace Norlario.Pim.ApiClient
             if (publicationId == (default(Guid)))
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationNodes");
 
-            var path_ = string.Format("/v1/publication/{0}/nodes", publicationId);
+            var path = string.Format("/v1/publication/{0}/nodes", publicationId);
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -307,7 +307,7 @@ namespace Norlario.Pim.ApiClient
             if (objectKey != null) queryParams.Add(new KeyValuePair<string, string>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -337,7 +337,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodes");
 
-            var path_ = string.Format("/v1/publication/{0}/nodes", publicationId);
+            var path = string.Format("/v1/publication/{0}/nodes", publicationId);
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -360,7 +360,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 
@@ -386,7 +386,7 @@ namespace Norlario.Pim.ApiClient
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodesReorder");
 
-            var path_ = "/v1/publication/nodes/reorder";
+            var path = "/v1/publication/nodes/reorder";
 
             var pathParams = new Dictionary<string, string>();
             var queryParams = new List<KeyValuePair<string, string>>();
@@ -409,7 +409,7 @@ namespace Norlario.Pim.ApiClient
                 postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path_, 
+            RestResponse response = (RestResponse) Configuration.ApiClient.CallApi(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType);
 

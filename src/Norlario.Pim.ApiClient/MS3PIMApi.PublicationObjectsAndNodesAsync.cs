@@ -18,7 +18,7 @@ namespace Norlario.Pim.ApiClient {
         /// <returns>A task of Norlario.Pim.ApiClient.Common.ApiResponse which wraps List&lt;ObjectNode&gt;</returns>
         public async System.Threading.Tasks.Task<ApiResponse<List<ObjectNode>>> GetPublicationObjectInfosAsync (String fromDate="", Guid publicationId=default(Guid), bool? withAssetDateCheck=default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            var path_ = "/v1/publication/objects";
+            var path = "/v1/publication/objects";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -44,7 +44,7 @@ namespace Norlario.Pim.ApiClient {
             queryParams.Add(new KeyValuePair<String, String>("publicationId", Configuration.ApiClient.ParameterToString(publicationId))); // query parameter
             if (withAssetDateCheck != null) queryParams.Add(new KeyValuePair<String, String>("withAssetDateCheck", Configuration.ApiClient.ParameterToString(withAssetDateCheck))); // query parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -77,7 +77,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'filter' is set
             if (filter == null)
                 throw new ApiException(400, "Missing required parameter 'filter' when calling SearchPublicationObjectsWithFilter");
-            var path_ = "/v1/publication/objects/filter";
+            var path = "/v1/publication/objects/filter";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -103,7 +103,7 @@ namespace Norlario.Pim.ApiClient {
             if (applyNumberFormats != null) queryParams.Add(new KeyValuePair<String, String>("applyNumberFormats", Configuration.ApiClient.ParameterToString(applyNumberFormats))); // query parameter
             if (applyNumberFormatLanguageId != null) queryParams.Add(new KeyValuePair<String, String>("applyNumberFormatLanguageId", Configuration.ApiClient.ParameterToString(applyNumberFormatLanguageId))); // query parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -136,7 +136,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'publicationId' is set
             if (publicationId == default(Guid))
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationObjects");
-            var path_ = String.Format("/v1/publication/{0}/objects", publicationId);
+            var path = String.Format("/v1/publication/{0}/objects", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -161,7 +161,7 @@ namespace Norlario.Pim.ApiClient {
             if (objectIds != null) queryParams.Add(new KeyValuePair<String, String>("objectIds", Configuration.ApiClient.ParameterToString(objectIds))); // query parameter
             if (nextPageOffset != null) queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -199,7 +199,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'objects' is set
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationObjects");
-            var path_ = String.Format("/v1/publication/{0}/objects", publicationId);
+            var path = String.Format("/v1/publication/{0}/objects", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -226,7 +226,7 @@ namespace Norlario.Pim.ApiClient {
             if (checkAllLanguagesForNull!= null) queryParams.Add(new KeyValuePair<String, String>("checkAllLanguagesForNull", Configuration.ApiClient.ParameterToString(checkAllLanguagesForNull))); // query parameter
             if (resolveTextconserve!= null) queryParams.Add(new KeyValuePair<String, String>("resolveTextconserve", Configuration.ApiClient.ParameterToString(resolveTextconserve))); // query parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -261,7 +261,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'objects' is set
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationObjects");
-            var path_ = String.Format("/v1/publication/{0}/objects", publicationId);
+            var path = String.Format("/v1/publication/{0}/objects", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -284,7 +284,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -315,7 +315,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'objects' is set
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationNodes");
-            var path_ = "/v1/publication/nodes";
+            var path = "/v1/publication/nodes";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -338,7 +338,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -372,7 +372,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'publicationId' is set
             if (publicationId == default(Guid))
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationNodes");
-            var path_ = String.Format("/v1/publication/{0}/nodes", publicationId);
+            var path = String.Format("/v1/publication/{0}/nodes", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -398,7 +398,7 @@ namespace Norlario.Pim.ApiClient {
             if (structureElementId != null) queryParams.Add(new KeyValuePair<String, String>("structureElementId", Configuration.ApiClient.ParameterToString(structureElementId))); // query parameter
             if (objectKey != null) queryParams.Add(new KeyValuePair<String, String>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -433,7 +433,7 @@ namespace Norlario.Pim.ApiClient {
             // verify the required parameter 'objects' is set
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodes");
-            var path_ = String.Format("/v1/publication/{0}/nodes", publicationId);
+            var path = String.Format("/v1/publication/{0}/nodes", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<String, String>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -456,7 +456,7 @@ namespace Norlario.Pim.ApiClient {
 
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             // make the HTTP request
-            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            RestResponse localVarResponse = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 

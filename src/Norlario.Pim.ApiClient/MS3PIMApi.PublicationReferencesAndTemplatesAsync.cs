@@ -16,7 +16,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodesReorder");
             
-            var path_ = "/v1/publication/nodes/reorder";
+            var path = "/v1/publication/nodes/reorder";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -40,7 +40,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -71,7 +71,7 @@ namespace Norlario.Pim.ApiClient {
             if (treeNodes == null)
                 throw new ApiException(400, "Missing required parameter 'treeNodes' when calling MovePublicationNodes");
             
-            var path_ = string.Format("/v1/publication/node/{0}/move", targetPublicationTreeId);
+            var path = string.Format("/v1/publication/node/{0}/move", targetPublicationTreeId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -95,7 +95,7 @@ namespace Norlario.Pim.ApiClient {
             if (treeNodes != null) postBody = Configuration.ApiClient.Serialize(treeNodes); // http body (model) parameter
             
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -130,7 +130,7 @@ namespace Norlario.Pim.ApiClient {
             if (treeNodes == null)
                 throw new ApiException(400, "Missing required parameter 'treeNodes' when calling ApplyAssortmentToPublication");
             
-            var path_ = string.Format("/v1/publication/node/{0}/{1}/assortment/nodes", publicationTreeId, orderNr);
+            var path = string.Format("/v1/publication/node/{0}/{1}/assortment/nodes", publicationTreeId, orderNr);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -154,7 +154,7 @@ namespace Norlario.Pim.ApiClient {
             if (treeNodes != null) postBody = Configuration.ApiClient.Serialize(treeNodes); // http body (model) parameter
             
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -181,7 +181,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling DeletePublicationReferences");
             
-            var path_ = "/v1/publication/references";
+            var path = "/v1/publication/references";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -205,7 +205,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Delete, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -228,7 +228,7 @@ namespace Norlario.Pim.ApiClient {
   
         public async System.Threading.Tasks.Task<ApiResponse<List<Model.ObjectReference>>> GetPublicationReferencesAsync (string objectIds = "" , int? nextPageOffset = default(int?), CancellationToken cancellationToken = default(CancellationToken)){
 
-            var path_ = "/v1/publication/references";
+            var path = "/v1/publication/references";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -253,7 +253,7 @@ namespace Norlario.Pim.ApiClient {
              if (nextPageOffset != null) queryParams.Add(new KeyValuePair<string, string>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
         
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -280,7 +280,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationReferences");
             
-            var path_ = "/v1/publication/references";
+            var path = "/v1/publication/references";
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -304,7 +304,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -331,7 +331,7 @@ namespace Norlario.Pim.ApiClient {
             if (publicationId == default(Guid))
                 throw new ApiException(400, "Missing required parameter 'publicationId' when calling GetPublicationNodeTemplates");
             
-            var path_ = string.Format("/v1/publication/{0}/node/templates", publicationId);
+            var path = string.Format("/v1/publication/{0}/node/templates", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -357,7 +357,7 @@ namespace Norlario.Pim.ApiClient {
  if (objectKey != null) queryParams.Add(new KeyValuePair<string, string>("objectKey", Configuration.ApiClient.ParameterToString(objectKey))); // query parameter
         
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Get, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 
@@ -388,7 +388,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects == null)
                 throw new ApiException(400, "Missing required parameter 'objects' when calling PostPublicationNodeTemplates");
             
-            var path_ = string.Format("/v1/publication/{0}/node/templates", publicationId);
+            var path = string.Format("/v1/publication/{0}/node/templates", publicationId);
             var pathParams = new Dictionary<String, String>();
             var queryParams = new List<KeyValuePair<string, string>>();
             var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
@@ -412,7 +412,7 @@ namespace Norlario.Pim.ApiClient {
             if (objects != null) postBody = Configuration.ApiClient.Serialize(objects); // http body (model) parameter
             
             // make the HTTP request
-            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
+            var response = (RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
                 Method.Post, queryParams, postBody, headerParams, formParams, fileParams,
                 pathParams, httpContentType, cancellationToken);
 

@@ -15,31 +15,31 @@ namespace Norlario.Pim.ApiClient
         public async System.Threading.Tasks.Task<Norlario.Pim.ApiClient.Common.ApiResponse<List<Norlario.Pim.ApiClient.Model.CalculatedAttributeFunction>>> GetCalculatedAttributeFunctionsAsync(int? uiLanguageId = null, System.Threading.CancellationToken cancellationToken = default)
         {
 
-            var path_ = "/v1/calculatedattributefunctions";
+            var path = "/v1/calculatedattributefunctions";
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (uiLanguageId != null) queryParams_.Add(new KeyValuePair<String, String>("uiLanguageId", Configuration.ApiClient.ParameterToString(uiLanguageId)));
+            if (uiLanguageId != null) queryParams.Add(new KeyValuePair<String, String>("uiLanguageId", Configuration.ApiClient.ParameterToString(uiLanguageId)));
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -59,31 +59,31 @@ namespace Norlario.Pim.ApiClient
             if (importParams == null) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'importParams' when calling PostProcedurePreImport");
 
-            var path_ = "/v1/procedures/preimport";
+            var path = "/v1/procedures/preimport";
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (importParams != null) postBody_ = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
+            if (importParams != null) postBody = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -103,31 +103,31 @@ namespace Norlario.Pim.ApiClient
             if (importParams == null) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'importParams' when calling PostProcedurePostImport");
 
-            var path_ = "/v1/procedures/postimport";
+            var path = "/v1/procedures/postimport";
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (importParams != null) postBody_ = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
+            if (importParams != null) postBody = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -147,31 +147,31 @@ namespace Norlario.Pim.ApiClient
             if (name == null) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'name' when calling GetSetting");
 
-            var path_ = "/v1/settings";
+            var path = "/v1/settings";
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (name != null) queryParams_.Add(new KeyValuePair<String, String>("name", Configuration.ApiClient.ParameterToString(name)));
+            if (name != null) queryParams.Add(new KeyValuePair<String, String>("name", Configuration.ApiClient.ParameterToString(name)));
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -191,31 +191,31 @@ namespace Norlario.Pim.ApiClient
             if (sessionId == default(Guid)) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'sessionId' when calling GetMetaMatrix");
 
-            var path_ = string.Format("/v1/meta/matrix/{0}", sessionId);
+            var path = string.Format("/v1/meta/matrix/{0}", sessionId);
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (nextPageOffset != null) queryParams_.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -239,31 +239,31 @@ namespace Norlario.Pim.ApiClient
             if (importParams == null) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'importParams' when calling PostMetaMatrix");
 
-            var path_ = string.Format("/v1/meta/matrix/{0}", sessionId);
+            var path = string.Format("/v1/meta/matrix/{0}", sessionId);
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (importParams != null) postBody_ = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
+            if (importParams != null) postBody = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -283,31 +283,31 @@ namespace Norlario.Pim.ApiClient
             if (sessionId == default(Guid)) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'sessionId' when calling GetMasterdataMatrix");
 
-            var path_ = string.Format("/v1/masterdata/matrix/{0}", sessionId);
+            var path = string.Format("/v1/masterdata/matrix/{0}", sessionId);
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (nextPageOffset != null) queryParams_.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -331,31 +331,31 @@ namespace Norlario.Pim.ApiClient
             if (importParams == null) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'importParams' when calling PostMasterdataMatrix");
 
-            var path_ = string.Format("/v1/masterdata/matrix/{0}", sessionId);
+            var path = string.Format("/v1/masterdata/matrix/{0}", sessionId);
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (importParams != null) postBody_ = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
+            if (importParams != null) postBody = Configuration.ApiClient.Serialize(importParams); // http body (model) parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Post, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Post, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
@@ -375,31 +375,31 @@ namespace Norlario.Pim.ApiClient
             if (sessionId == default(Guid)) 
                 throw new Norlario.Pim.ApiClient.Common.ApiException(400, "Missing required parameter 'sessionId' when calling GetAssortmentMatrix");
 
-            var path_ = string.Format("/v1/assortment/matrix/{0}", sessionId);
+            var path = string.Format("/v1/assortment/matrix/{0}", sessionId);
 
-            Dictionary<String, String> pathParams_ = new Dictionary<String, String>();
-            var queryParams_ = new List<KeyValuePair<String, String>>();
-            var headerParams_ = new Dictionary<string, string>(Configuration.DefaultHeader);
-            var formParams_ = new Dictionary<String, String>();
-            var fileParams_ = new Dictionary<String, FileParameter>();
-            Object postBody_ = null;
+            Dictionary<String, String> pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<string, string>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            Object postBody = null;
 
-            String[] httpContentTypes_ = new String[] {
+            String[] httpContentTypes = new String[] {
             };
-            String httpContentType_ = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes_);
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
 
-            String[] httpHeaderAccepts_ = new String[] {
+            String[] httpHeaderAccepts = new String[] {
                 "application/json"
             };
-            String httpHeaderAccept_ = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts_);
-            if (httpHeaderAccept_ != null)
-                headerParams_.Add("Accept", httpHeaderAccept_);
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
 
-            if (nextPageOffset != null) queryParams_.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
+            if (nextPageOffset != null) queryParams.Add(new KeyValuePair<String, String>("nextPageOffset", Configuration.ApiClient.ParameterToString(nextPageOffset))); // query parameter
 
-            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path_, 
-                Method.Get, queryParams_, postBody_, headerParams_, formParams_, fileParams_, pathParams_, 
-                httpContentType_, cancellationToken);
+            RestSharp.RestResponse localVarResponse = (RestSharp.RestResponse) await Configuration.ApiClient.CallApiAsync(path, 
+                Method.Get, queryParams, postBody, headerParams, formParams, fileParams, pathParams, 
+                httpContentType, cancellationToken);
 
             if (ExceptionFactory != null)
             {
