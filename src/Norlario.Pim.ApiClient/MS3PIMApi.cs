@@ -17,8 +17,7 @@ namespace Norlario.Pim.ApiClient
             {
                 try
                 {
-                    MS3PIMApi api = this;
-                    var project = api.GetProject();
+                    var project = GetProject();
                     return project.IsSuccessful;
                 }
                 catch
