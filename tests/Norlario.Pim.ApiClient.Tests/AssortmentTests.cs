@@ -8,7 +8,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 10: assortments, and the tree builders' rules
+    /// Assortments, and the tree builders' rules
     /// </summary>
     public class AssortmentTests : IClassFixture<StandInFixture>
     {

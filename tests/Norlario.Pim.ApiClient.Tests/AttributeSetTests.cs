@@ -8,7 +8,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 6: attribute sets, their types, nodes and designations
+    /// Attribute sets, their types, nodes and designations
     /// </summary>
     public class AttributeSetTests : IClassFixture<StandInFixture>
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 5: attributes and their designations
+    /// Attributes and their designations
     /// </summary>
     public class AttributeTests : IClassFixture<StandInFixture>
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 16: background services
+    /// Background services
     /// </summary>
     public class BackgroundServiceTests : IClassFixture<StandInFixture>
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 4: attribute categories and category links
+    /// Attribute categories and category links
     /// </summary>
     public class CategoryTests : IClassFixture<StandInFixture>
     {

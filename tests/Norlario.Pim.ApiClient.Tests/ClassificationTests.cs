@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 13: classification systems and classes
+    /// Classification systems and classes
     /// </summary>
     public class ClassificationTests : IClassFixture<StandInFixture>
     {

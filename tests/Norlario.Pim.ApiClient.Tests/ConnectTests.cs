@@ -6,7 +6,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 1: connect to a PIM server
+    /// Connect to a PIM server
     /// </summary>
     public class ConnectTests : IClassFixture<StandInFixture>
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 9: digital assets
+    /// Digital assets
     /// </summary>
     public class DigitalAssetTests : IClassFixture<StandInFixture>
     {

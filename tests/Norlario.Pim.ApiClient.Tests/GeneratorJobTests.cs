@@ -6,7 +6,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 15: generator jobs and the publish-XML export
+    /// Generator jobs and the publish-XML export
     /// </summary>
     public class GeneratorJobTests : IClassFixture<StandInFixture>
     {

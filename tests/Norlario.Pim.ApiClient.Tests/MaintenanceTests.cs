@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 17: maintenance and import procedures
+    /// Maintenance and import procedures
     /// </summary>
     public class MaintenanceTests : IClassFixture<StandInFixture>
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 8: masterdata objects, and the data-pool builder's rules
+    /// Masterdata objects, and the data-pool builder's rules
     /// </summary>
     public class MasterdataTests : IClassFixture<StandInFixture>
     {

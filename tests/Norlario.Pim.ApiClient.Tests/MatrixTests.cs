@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 12: matrix export and import
+    /// Matrix export and import
     /// </summary>
     public class MatrixTests : IClassFixture<StandInFixture>
     {

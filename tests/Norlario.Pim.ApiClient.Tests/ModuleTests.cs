@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 14: modules, module sessions, logs and progress
+    /// Modules, module sessions, logs and progress
     /// </summary>
     public class ModuleTests : IClassFixture<StandInFixture>
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 18: read the suite's configuration database
+    /// Read the suite's configuration database
     /// </summary>
     public class PimConfigDatabaseTests : IClassFixture<StandInFixture>
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 11: publications
+    /// Publications
     /// </summary>
     public class PublicationTests : IClassFixture<StandInFixture>
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 2: settings and reference lists
+    /// Settings and reference lists
     /// </summary>
     public class SettingsTests : IClassFixture<StandInFixture>
     {

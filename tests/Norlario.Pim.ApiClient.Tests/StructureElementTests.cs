@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 7: structure elements
+    /// Structure elements
     /// </summary>
     public class StructureElementTests : IClassFixture<StandInFixture>
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Norlario.Pim.ApiClient.Tests
 {
     /// <summary>
-    /// Job 3: text conserves
+    /// Text conserves
     /// </summary>
     public class TextconserveTests : IClassFixture<StandInFixture>
     {
