@@ -1,4 +1,5 @@
 using Norlario.Pim.ApiClient.Common;
+using Newtonsoft.Json;
 using Norlario.Pim.ApiClient.Model;
 using Xunit;
 
@@ -20,13 +21,15 @@ namespace Norlario.Pim.ApiClient.Tests
             Assert.Equal(new[] { "Technical", "Marketing" }, groups.Select(g => g.name));
             Assert.Equal("2", (await api.GetCategoryGroupsAsync()).Data[1].attributeCategoryGroupNr);
 
-            var dimensions = new Category { id = Guid.NewGuid(), name = "Dimensions", attributeCategoryGroupId = groups[0].id,
-                attributes = new List<CategoryNode> { new CategoryNode() } };
+            var dimensions = new Category { id = Guid.NewGuid(), name = "Dimensions", attributeCategoryGroupId = groups[0].id, attributeSetTypeId = Guid.NewGuid(),
+                attributes = new List<CategoryNode> { new CategoryNode { id = Guid.NewGuid(), attributeId = Guid.NewGuid(), orderNr = 1 } } };
             var claims = new Category { id = Guid.NewGuid(), name = "Claims", attributeCategoryGroupId = groups[1].id };
             Assert.Equal(2, api.PostCategories(new List<Category> { dimensions, claims }).Data.inserted.Count);
             Assert.Single((await api.PostCategoriesAsync(new List<Category> { new Category { id = Guid.NewGuid(), name = "Logistics" } })).Data.inserted);
             Assert.Equal(new[] { "Dimensions", "Claims", "Logistics" }, api.GetCategories().Data.Select(c => c.name));
             Assert.Equal(groups[1].id, (await api.GetCategoriesAsync()).Data[1].attributeCategoryGroupId);
+            var stored = api.GetCategories().Data[0];
+            Assert.Equal(JsonConvert.SerializeObject(stored), JsonConvert.SerializeObject(stored.Clone()));
 
             var first = new DataPoolCategoryLink { id = Guid.NewGuid(), objectId = Guid.NewGuid(), attributeCategoryDefId = dimensions.id };
             var second = new DataPoolCategoryLink { id = Guid.NewGuid(), objectId = Guid.NewGuid(), attributeCategoryDefId = claims.id };

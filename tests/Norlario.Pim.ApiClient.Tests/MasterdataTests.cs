@@ -1,4 +1,5 @@
 using System.Globalization;
+using Newtonsoft.Json;
 using Norlario.Pim.ApiClient.Common;
 using Norlario.Pim.ApiClient.Data;
 using Norlario.Pim.ApiClient.Model;
@@ -39,6 +40,9 @@ namespace Norlario.Pim.ApiClient.Tests
             var posted = (await api.GetMasterdataObjectsAsync(MasterdataId)).Data;
             Assert.Equal(new[] { "A-1", "A-2", "A-3" }, posted.Select(o => o.objectId));
             Assert.Equal("49.90", posted[0].attributes.Single(a => a.attributeName == "Price").values.Single().importValue);
+            var name = posted[0].attributes.Single(a => a.attributeName == "Name").values.Single();
+            (name.importTextconserveGroupKey, name.formattedValue, name.modificationUser) = ("Furniture", "Stuhl", "editor");
+            Assert.Equal(JsonConvert.SerializeObject(name), JsonConvert.SerializeObject(name.Clone()));
             Assert.Equal("A-1", api.GetMasterdataObjectsByStructureElement(MasterdataId, StructureElementId, "A-1").Data.Single().objectId);
             Assert.Equal("Article", (await api.GetMasterdataObjectsByStructureElementAsync(MasterdataId, StructureElementId)).Data.Single().attributeSetName);
 

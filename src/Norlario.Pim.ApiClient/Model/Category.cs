@@ -27,6 +27,7 @@ namespace Norlario.Pim.ApiClient.Model
                 structureElementId = this.structureElementId,
                 usageTypeId = this.usageTypeId,
                 attributeSetDefId = this.attributeSetDefId,
+                attributeSetTypeId = this.attributeSetTypeId,
                 attributeCategoryGroupId = this.attributeCategoryGroupId,
                 attributeCategoryIsManual = this.attributeCategoryIsManual,
                 modificationDate = this.modificationDate

@@ -12,6 +12,7 @@ namespace Norlario.Pim.ApiClient.Model
         {
             return new CategoryNode
             {
+                id = this.id,
                 attributeId = this.attributeId,
                 orderNr = this.orderNr
             };

@@ -16,8 +16,8 @@ namespace Norlario.Pim.ApiClient.Model
         {
             return new ObjectValue
             {
-                languageId = languageId, formatId = formatId, importValue = importValue, isOverwritten = isOverwritten,
-                value = value, modificationDate = modificationDate
+                languageId = languageId, formatId = formatId, importValue = importValue, importTextconserveGroupKey = importTextconserveGroupKey, isOverwritten = isOverwritten,
+                value = value, formattedValue = formattedValue, modificationDate = modificationDate, modificationUser = modificationUser
             };
         }
     }
