@@ -1,5 +1,5 @@
-using Norlario.Pim.ApiClient.Common;
 using Newtonsoft.Json;
+using Norlario.Pim.ApiClient.Common;
 using Norlario.Pim.ApiClient.Model;
 using Xunit;
 
@@ -26,10 +26,10 @@ namespace Norlario.Pim.ApiClient.Tests
             var claims = new Category { id = Guid.NewGuid(), name = "Claims", attributeCategoryGroupId = groups[1].id };
             Assert.Equal(2, api.PostCategories(new List<Category> { dimensions, claims }).Data.inserted.Count);
             Assert.Single((await api.PostCategoriesAsync(new List<Category> { new Category { id = Guid.NewGuid(), name = "Logistics" } })).Data.inserted);
-            Assert.Equal(new[] { "Dimensions", "Claims", "Logistics" }, api.GetCategories().Data.Select(c => c.name));
+            var stored = api.GetCategories().Data;
+            Assert.Equal(new[] { "Dimensions", "Claims", "Logistics" }, stored.Select(c => c.name));
             Assert.Equal(groups[1].id, (await api.GetCategoriesAsync()).Data[1].attributeCategoryGroupId);
-            var stored = api.GetCategories().Data[0];
-            Assert.Equal(JsonConvert.SerializeObject(stored), JsonConvert.SerializeObject(stored.Clone()));
+            Assert.Equal(JsonConvert.SerializeObject(stored[0]), JsonConvert.SerializeObject(stored[0].Clone()));
 
             var first = new DataPoolCategoryLink { id = Guid.NewGuid(), objectId = Guid.NewGuid(), attributeCategoryDefId = dimensions.id };
             var second = new DataPoolCategoryLink { id = Guid.NewGuid(), objectId = Guid.NewGuid(), attributeCategoryDefId = claims.id };

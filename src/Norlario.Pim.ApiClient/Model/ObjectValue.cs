@@ -16,8 +16,9 @@ namespace Norlario.Pim.ApiClient.Model
         {
             return new ObjectValue
             {
-                languageId = languageId, formatId = formatId, importValue = importValue, importTextconserveGroupKey = importTextconserveGroupKey, isOverwritten = isOverwritten,
-                value = value, formattedValue = formattedValue, modificationDate = modificationDate, modificationUser = modificationUser
+                languageId = languageId, formatId = formatId, importValue = importValue, isOverwritten = isOverwritten,
+                importTextconserveGroupKey = importTextconserveGroupKey, formattedValue = formattedValue,
+                value = value, modificationDate = modificationDate, modificationUser = modificationUser
             };
         }
     }
